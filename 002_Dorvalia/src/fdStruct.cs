@@ -1,0 +1,9 @@
+namespace Dorvalia
+{
+    /// <summary>
+    /// Empty holder type with no members.
+    /// </summary>
+    class fdStruct
+    {
+    }
+}
