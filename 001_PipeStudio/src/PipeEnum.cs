@@ -153,7 +153,8 @@ namespace PipeStudio
             A_REDTUBE,
             A_3WVALVE,
             A_JOINT_M_F_1 = 810,
-            A_JOINT_M_F_2 = 811
+            A_JOINT_M_F_2 = 811,
+            N_UNDEFINED
         }
         public enum Directions
         {

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Concurrent;
 using System.IO.Compression;
 using static PipeStudio.PipeEnum;
-using PipeFunction;
+using static PipeStudio.PipeFunction;
 
 namespace PipeStudio
 {

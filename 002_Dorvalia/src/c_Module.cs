@@ -11,13 +11,11 @@ using System.Collections.ObjectModel;
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
 using System.Linq;
-using static fdDatabase;
-using static fdDatabase.SolutionWarning;
-using static fdEnum;
-using static fdFrame;
-using static fdFunction;
-using static fdStatic;
-using static RAM_Globale;
+using static Dorvalia.fdDatabase;
+using static Dorvalia.fdEnum;
+using static Dorvalia.fdFunction;
+using static Dorvalia.fdStatic;
+using static Dorvalia.RAM_Globale;
 
 namespace Dorvalia
 {
@@ -466,7 +464,7 @@ namespace Dorvalia
         /// <param name="loop"></param>
         /// <param name="in_stby"></param>
         /// <returns></returns>
-        public SpiceSharp.Circuit GET_LoopCircuit(int loop, bool in_stby)
+        public SpiceSharp.Circuit GET_LoopCircuit(int loop, bool in_stby = true)
         {
             List<FD_Device> ls_loop_devices = this.GET_DevicesByPosition(loop);
             FD_Device cable = ls_loop_devices.Find(x => x.i_type == Type_Prod.CABLE_LOOP);
@@ -1006,6 +1004,10 @@ namespace Dorvalia
                 i_position = p;
                 ls_accessories = new List<FD_Device>();
                 i_number_alarm = a;
+        }
+        public FD_Device(Codice_Prodotto c, int n)
+            : this(c, n, 0)
+        {
         }
         public FD_Device(FD_Device device)
             :this(device.i_code,device.i_number_stby,device.i_position,device.i_number_alarm)

@@ -1,4 +1,3 @@
-using Dorvalia.Forms;
 using Dorvalia.Properties;
 using System;
 using System.Drawing;

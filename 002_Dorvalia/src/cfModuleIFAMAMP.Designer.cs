@@ -1,6 +1,6 @@
-using fdEnum;
-using fdFunction;
-using fdStatic;
+using static Dorvalia.fdEnum;
+using static Dorvalia.fdFunction;
+using static Dorvalia.fdStatic;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
-using fdEnum;
-using fdFunction;
-using static fdFunction.fdFunction;
-using fdStatic;
+using static Dorvalia.fdEnum;
+using static Dorvalia.fdFunction;
+using static Dorvalia.fdStatic;
 using NLog;
 using System;
 using System.Collections.Generic;
@@ -55,7 +54,7 @@ namespace Dorvalia
         {
             try
             {
-                fdFunction.fdFunction.SET_TraductionToControlList(fdFunction.fdFunction.GET_AllControls(pnlMain), RAM_Globale.Instance.i_Dictionary);
+                fdFunction.SET_TraductionToControlList(fdFunction.GET_AllControls(pnlMain), RAM_Globale.Instance.i_Dictionary);
                 // -1 means no line is selected. StructToForm then skips the cable lookup, and
                 // neither line button shows the selection border.
                 RAM_Globale.Instance.currentSubModule = -1;
@@ -161,7 +160,7 @@ namespace Dorvalia
                 ds.Tables[0].Columns.Add(col1);
                 ds.Tables[0].Columns.Add(col2);
 
-                ds.Tables[0].Rows.Add(fdEnum.Codice_Prodotto.SW_EMPTY, "-- " + fdFunction.fdFunction.GET_String("_Seleziona") + " --");
+                ds.Tables[0].Rows.Add(fdEnum.Codice_Prodotto.SW_EMPTY, "-- " + fdFunction.GET_String("_Seleziona") + " --");
                 foreach (var Code in fdStatic.DicLs_Module[Type_Prod.CABLE_SPI])
                 {
                     try
@@ -169,7 +168,7 @@ namespace Dorvalia
                         // When the product has no code_string, the label falls back to "_" plus
                         // the enum name. A failing code is logged and skipped, and the rest are
                         // still listed.
-                        ds.Tables[0].Rows.Add(Code, (!string.IsNullOrEmpty(fdFunction.fdFunction.GET_ProductInfo(Code, "code_string")) ? fdFunction.fdFunction.GET_ProductInfo(Code, "code_string") : "_" + Code.ToString()) + fdStatic.MeUnit.COPPER);
+                        ds.Tables[0].Rows.Add(Code, (!string.IsNullOrEmpty(fdFunction.GET_ProductInfo(Code, "code_string")) ? fdFunction.GET_ProductInfo(Code, "code_string") : "_" + Code.ToString()) + fdStatic.MeUnit.COPPER);
                     }
                     catch (Exception err)
                     {

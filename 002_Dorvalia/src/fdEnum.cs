@@ -11,7 +11,7 @@ namespace Dorvalia
         /// </summary>
         public enum Class_Prod
         {
-            STATION, MODULE, DEVICE, NONE
+            STATION, MODULE, DEVICE, NONE, CLUSTER
         }
 
         /// <summary>
@@ -31,7 +31,8 @@ namespace Dorvalia
             BATTERY,
             ACCESSORY,
             REPEATER_C,
-            LD_LIG
+            LD_LIG,
+            LD_WLVM101, LD_WLVM30
         }
 
         /// <summary>
@@ -268,6 +269,7 @@ namespace Dorvalia
             OHDVIP65, OHX00GRT, OHDXIP65, OHX00BR45, OHBBK, OHX00FCK,
             OH200BRI, OHDVPTK, OHDXPTK, OH100BRI, OH320FCK, OH320PNRL, OH320PNDW, OH330FCK, OH330PNRL, OH330PNDW,
             OH3X0SPK, OH3X0GRT,
+            IPG140 = 9001, IPG240, IPS2412, IPS2424, FPMCAVIMNC,
             OH100PTDW, OH100PTRG, OH100PTLF, OH200PTLF, OH200PTRG, OH200PTDW, OHCNTB, FBOX100, PLEXIES20001DX, PLEXIES20001SX, PLEXIES20002DX, PLEXIES20002SX,
             PLEXIES20003DX, PLEXIES20003SX, PLEXIES20004DX, PLEXIES20004SX, PLEXIES20005DX, PLEXIES20005SX,
 
@@ -294,7 +296,7 @@ namespace Dorvalia
 
         public enum Direction
         {
-            NAC, RELE
+            NAC, RELE, IN
         }
 
         /// <summary>
@@ -426,5 +428,74 @@ namespace Dorvalia
             FIREVIBESACC
         }
 
+        /// <summary>
+        /// Names of the numeric properties that fdStatic reads through LProperties.Get.
+        /// </summary>
+        public enum LProperty
+        {
+            ISOLATOR_RESISTANCE, RAME_RHO, C_DEFAULT_TONE, C_MAX_STATION_NUMBER, C_REP, C_MAX_SLOT_NUMBER,
+            C_IPS_MAX_VOLT, C_IPS_A, C_IPS_R, C_IPS_M, C_MAX_AMP_NUMBER, C_MAX_PRCAB, C_MAX_IFAMEVAC, C_MAX_FPMCPU,
+            C_MAX_IFM24160, C_MAX_IFM2L, C_MAX_IFM4R, C_MAX_IFM4IO, C_MAX_IFMDIAL, C_MAX_IFM16IO, C_MAX_IFMNET,
+            C_MAX_IFAMIDANET, C_MAX_IFMLAN, C_MAX_IFMEXT, C_MAX_PRREP, C_MAX_PREVIDIACCOMLAN, C_MAX_PREVIDIACCOM,
+            C_MAX_PREVIDIACDIAL, C_SPK_VOLT, C_MIN_LOOPVOLTAGE, IFMPSUPOSITION, IFAMPSUPOSITION
+        }
+
+        /// <summary>
+        /// Message numbers of fdFunction.SendMessage used by the labels manager.
+        /// </summary>
+        public static class PA_MessageType
+        {
+            public const int aggiorna_FormDesigner_base = 12;
+            public const int richiesta_ripristino_codici = 13;
+        }
+    }
+
+    /// <summary>
+    /// Message numbers of fdFunction.SendMessage asked by the main window.
+    /// </summary>
+    public static class FD_Enum
+    {
+        public static class MESSAGE_ID
+        {
+            public const int ASK_SAVE_SOLUTION_NEW = 6;
+            public const int ASK_SAVE_SOLUTION_OPEN = 7;
+            public const int ASK_SAVE_SOLUTION_EXIT = 8;
+        }
+    }
+
+    /// <summary>
+    /// Message numbers of fdFunction.SendMessage asked by the settings window.
+    /// </summary>
+    public static class Toast
+    {
+        public const int DELETE_ALL = 16;
+        public const int CHANGE_PRODUCT_LANGUAGE = 17;
+    }
+
+    /// <summary>
+    /// Roles of the cloud account; 0 is the role of a user who is not signed in.
+    /// </summary>
+    public static class FD_Role
+    {
+        public static class ENUM_ROLE
+        {
+            public const int LICENSE = 0;
+        }
+    }
+
+    /// <summary>
+    /// The product class of the system's base units, the stations.
+    /// </summary>
+    public static class ClassSystem
+    {
+        public const fdEnum.Class_Prod Base = fdEnum.Class_Prod.STATION;
+    }
+
+    /// <summary>
+    /// Grouping key of three values, equal when all three are equal.
+    /// </summary>
+    public class k<T1, T2, T3> : System.Tuple<T1, T2, T3>
+    {
+        public k(T1 a, T2 b, T3 c) : base(a, b, c) { }
     }
 }

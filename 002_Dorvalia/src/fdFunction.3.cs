@@ -1,5 +1,3 @@
-using FireDesigner;
-using FireDesigner.Controlli;
 using Microsoft.CSharp.RuntimeBinder;
 using NLog;
 using System;

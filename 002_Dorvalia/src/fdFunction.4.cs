@@ -21,6 +21,8 @@ using static Dorvalia.fdEnum;
 namespace Dorvalia;
 public static partial class fdFunction
 {
+    // AES-256 key of the sign-in token kept in the local settings.
+    private const string KEY = "Dorvalia-LocalSettings-Token-256";
 
     public static string GET_EncryptString(string plainText)
     {

@@ -1,6 +1,3 @@
-using Broker_Manage;
-using DAL;
-using Dorvalia.Forms;
 using GemBox.Document;
 using GemBox.Document.CustomMarkups;
 using GemBox.Document.Tables;
@@ -16,7 +13,6 @@ using System.Linq;
 using System.Management.Instrumentation;
 using System.Windows.Forms;
 using static Dorvalia.fdEnum;
-using Document = GemBox.Document.Document;
 using Formatting = Newtonsoft.Json.Formatting;
 using Table = GemBox.Document.Tables.Table;
 using ZipArchive = System.IO.Compression.ZipArchive;

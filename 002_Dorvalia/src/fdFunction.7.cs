@@ -8,7 +8,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static fdEnum;
+using static Dorvalia.fdEnum;
 
 namespace Dorvalia
 {

@@ -47,7 +47,7 @@ namespace Dorvalia
                             break;
                         case 1:
                             ws.Cells[indice, col].Value = info.type.ToString();
-                            if(info.type == fdEnum.Type_Prod.NONE)
+                            if(info.type == fdEnum.Type_Prod.none)
                             SetCellColor(ws.Cells[indice, col], 0);
                             else
                             SetCellColor(ws.Cells[indice, col], 1);
@@ -575,6 +575,8 @@ namespace Dorvalia
             return;
         }
         
+        public enum MessageValue { WarningRemoveCluster = 0 }
+
         /// <summary>
         /// Unknown message numbers return Abort without showing a dialog.
         /// </summary>

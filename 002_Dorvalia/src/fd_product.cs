@@ -3,9 +3,9 @@ using NLog;
 using PetaPoco;
 using System;
 using System.Drawing;
-using static fdEnum;
-using static fdFunction;
-using static fdStatic;
+using static Dorvalia.fdEnum;
+using static Dorvalia.fdFunction;
+using static Dorvalia.fdStatic;
 
 namespace Dorvalia
 {

@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using FireDesigner;
-using FireDesigner.Classi;
-using FireDesigner.Classi.DB;
-using FireDesigner.Classi.dbSQL;
-using FireDesigner.Classi.Device;
-using FireDesigner.Classi.picker;
 using NLog;
 
 namespace Dorvalia
