@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using PipeStudio;
+using NodeType = PipeStudio.PipeEnum.NodeType;
 using Dorvalia.Properties;
 using NLog;
 
@@ -905,10 +906,10 @@ namespace Dorvalia
                                 // exception reaches the catch below, which reports an import
                                 // error.
                                 int number = Convert.ToInt16(value.Value);
-                                // The panel node sets the device's own count instead of adding an
+                                // The sensor node sets the device's own count instead of adding an
                                 // accessory. It also sets i_opt1 to 1, which marks the device as
                                 // imported.
-                                if (nt == NodeType.IFF_Panel)
+                                if (nt == NodeType.N_SENSOR_FA100)
                                 {
                                     currentDevice.i_number_stby = number;
                                     currentDevice.i_opt1 = 1;

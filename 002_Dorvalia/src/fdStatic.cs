@@ -1,6 +1,7 @@
 using Humanizer;
 using Newtonsoft.Json;
 using PipeStudio;
+using NodeType = PipeStudio.PipeEnum.NodeType;
 using SqlKata.Execution;
 using System;
 using System.Collections.Generic;
@@ -312,13 +313,27 @@ namespace Dorvalia
         // Dizionario CodProd<=>PipeType
         public static readonly Dictionary<NodeType, fdEnum.Codice_Prodotto> DicPipe_Code = new Dictionary<NodeType, fdEnum.Codice_Prodotto>
         {
-            { NodeType.FBox100, fdEnum.Codice_Prodotto.IPFE0150 },
-            { NodeType.FBox100_BASE, fdEnum.Codice_Prodotto.IPFE0150 },
-            { NodeType.FBox100_REP, fdEnum.Codice_Prodotto.IPFE0150 },
-            { NodeType.FlashProto2, fdEnum.Codice_Prodotto.IPES3002R },
-            { NodeType.FlashProto2_BASE, fdEnum.Codice_Prodotto.IPES3002R },
-            { NodeType.Netw32P, fdEnum.Codice_Prodotto.IM32NET },
-    
+            { NodeType.N_SENSOR_FA100, fdEnum.Codice_Prodotto.FA100 },
+            { NodeType.N_ELBOW_90, fdEnum.Codice_Prodotto.FA_ELBOW_90 },
+            { NodeType.N_FITTING_T, fdEnum.Codice_Prodotto.FA_FITTING_T },
+            { NodeType.N_PVC_PIPE, fdEnum.Codice_Prodotto.FA_PVC_PIPE },
+            { NodeType.N_END_CAP, fdEnum.Codice_Prodotto.FA_END_CAP },
+            { NodeType.N_FLEX_CAP, fdEnum.Codice_Prodotto.FA_FLEX_CAP },
+            { NodeType.N_FILTER, fdEnum.Codice_Prodotto.FA_FILTER },
+            { NodeType.N_TRAP, fdEnum.Codice_Prodotto.FA_TRAP },
+            { NodeType.A_CLIP, fdEnum.Codice_Prodotto.FA_CLIP },
+            { NodeType.A_GLUE250, fdEnum.Codice_Prodotto.FA_GLUE250 },
+            { NodeType.A_LABELS, fdEnum.Codice_Prodotto.FA_LABELS },
+            { NodeType.A_JOINT, fdEnum.Codice_Prodotto.FA_JOINT },
+            { NodeType.A_SENSOR_FAD100, fdEnum.Codice_Prodotto.FAD100 },
+            { NodeType.A_ELBOW_45, fdEnum.Codice_Prodotto.FA_ELBOW_45 },
+            { NodeType.A_GLUE500, fdEnum.Codice_Prodotto.FA_GLUE500 },
+            { NodeType.A_OPENJOINT, fdEnum.Codice_Prodotto.FA_OPENJOINT },
+            { NodeType.A_CLEARTUBE, fdEnum.Codice_Prodotto.FA_CLEARTUBE },
+            { NodeType.A_REDTUBE, fdEnum.Codice_Prodotto.FA_REDTUBE },
+            { NodeType.A_3WVALVE, fdEnum.Codice_Prodotto.FA_3WVALVE },
+            { NodeType.A_JOINT_M_F_1, fdEnum.Codice_Prodotto.FA_JOIN_M_F_1 },
+            { NodeType.A_JOINT_M_F_2, fdEnum.Codice_Prodotto.FA_JOIN_M_F_2 },
         };
         
         /// <summary>
