@@ -1,0 +1,475 @@
+// Replacement of the GemBox.Spreadsheet library, written for this project from the program's
+// calls (fdFunction.cs CodesCheck, fdFunction.4.cs CREATE_ComputoMetrico, CsvSolutionImporter.cs,
+// ucReports.cs). It declares only the members the program uses and hands the workbook work on to
+// NPOI (HSSF for .xls, XSSF for .xlsx). Rows and cells are views by position over the NPOI sheet;
+// CSV files are parsed here into a sheet. PDF and print: see PdfAndPrint.cs.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
+using NPOI.XSSF.UserModel;
+using NpoiFill = NPOI.SS.UserModel.FillPattern;
+
+namespace GemBox.Spreadsheet
+{
+    public static class SpreadsheetInfo
+    {
+        public static void SetLicense(string key) { } // nothing to license
+    }
+
+    public enum CsvType { CommaDelimited, Delimited }
+
+    public sealed class CsvLoadOptions
+    {
+        public CsvLoadOptions(CsvType type) { Type = type; }
+        public CsvType Type { get; }
+    }
+
+    public sealed class PdfSaveOptions
+    {
+        public int ImageDpi { get; set; } = 96; // kept for the caller; the text renderer draws no images
+    }
+
+    public sealed partial class ExcelFile
+    {
+        internal IWorkbook Book;
+        readonly Dictionary<string, ICellStyle> fillStyles = new();
+
+        public ExcelFile() : this(new XSSFWorkbook()) { }
+        ExcelFile(IWorkbook book) { Book = book; Worksheets = new ExcelWorksheetCollection(this); }
+
+        public ExcelWorksheetCollection Worksheets { get; }
+
+        public static ExcelFile Load(string path)
+        {
+            if (Path.GetExtension(path).Equals(".csv", StringComparison.OrdinalIgnoreCase))
+                return Load(path, new CsvLoadOptions(CsvType.CommaDelimited));
+            using var fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+            return new ExcelFile(WorkbookFactory.Create(fs));
+        }
+
+        /// <summary>CSV text (quoted fields, doubled quotes, line breaks inside quotes) into one sheet of
+        /// text cells; record n is row n, an empty record leaves its row unallocated.</summary>
+        public static ExcelFile Load(string path, CsvLoadOptions options)
+        {
+            string text = File.ReadAllText(path, Encoding.UTF8);
+            char sep = ',';
+            if (options?.Type == CsvType.Delimited)
+            {
+                string first = text.Split('\n')[0];
+                sep = new[] { ',', ';', '\t', '|' }.OrderByDescending(c => first.Count(x => x == c)).First();
+            }
+            var file = new ExcelFile();
+            ISheet sheet = file.Book.CreateSheet(Path.GetFileNameWithoutExtension(path) is { Length: > 0 and <= 31 } n
+                ? WorkbookUtil.CreateSafeSheetName(n) : "Sheet1");
+            var fields = new List<string>();
+            var field = new StringBuilder();
+            int rowIndex = 0; bool quoted = false, any = false;
+            void EndField() { fields.Add(field.ToString()); field.Clear(); }
+            void EndRecord()
+            {
+                EndField();
+                if (fields.Count > 1 || fields[0].Length > 0 || any)
+                {
+                    IRow row = sheet.CreateRow(rowIndex);
+                    for (int i = 0; i < fields.Count; i++) row.CreateCell(i).SetCellValue(fields[i]);
+                }
+                fields.Clear(); rowIndex++; any = false;
+            }
+            for (int i = 0; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (quoted)
+                {
+                    if (c != '"') field.Append(c);
+                    else if (i + 1 < text.Length && text[i + 1] == '"') { field.Append('"'); i++; }
+                    else quoted = false;
+                }
+                else if (c == '"') { quoted = true; any = true; }
+                else if (c == sep) EndField();
+                else if (c == '\r') { if (i + 1 < text.Length && text[i + 1] == '\n') i++; EndRecord(); }
+                else if (c == '\n') EndRecord();
+                else if (c != '\uFEFF' || i > 0) field.Append(c);
+            }
+            if (field.Length > 0 || fields.Count > 0 || any) EndRecord();
+            return file;
+        }
+
+        /// <summary>Saves by extension: .xls (HSSF), .xlsx (XSSF), .pdf (text renderer).</summary>
+        public void Save(string path)
+        {
+            string ext = Path.GetExtension(path).ToLowerInvariant();
+            if (ext == ".pdf") { Save(path, new PdfSaveOptions()); return; }
+            bool xls = ext == ".xls";
+            if (!xls && ext != ".xlsx") throw new NotSupportedException("Unsupported file format: " + ext);
+            IWorkbook target = (Book is HSSFWorkbook) == xls ? Book
+                : Convert(Book, xls ? new HSSFWorkbook() : new XSSFWorkbook());
+            for (int i = 0; i < target.NumberOfSheets; i++) target.GetSheetAt(i).ForceFormulaRecalculation = true;
+            using var fs = new FileStream(path, FileMode.Create, FileAccess.Write);
+            target.Write(fs, false);
+        }
+
+        internal ICellStyle FillStyle(ICell cell, SpreadsheetColor color)
+        {
+            ICellStyle baseStyle = cell.CellStyle;
+            string key = baseStyle.Index + "/" + color.R + "," + color.G + "," + color.B;
+            if (fillStyles.TryGetValue(key, out var style)) return style;
+            style = Book.CreateCellStyle();
+            style.CloneStyleFrom(baseStyle);
+            style.FillPattern = NpoiFill.SolidForeground;
+            SetFill(Book, style, new[] { color.R, color.G, color.B });
+            return fillStyles[key] = style;
+        }
+
+        // ---- copy between HSSF and XSSF (values, formulas, basic styles, widths, merges, print fit) ----
+
+        static void SetFill(IWorkbook wb, ICellStyle style, byte[] rgb)
+        {
+            if (style is XSSFCellStyle xs) xs.SetFillForegroundColor(new XSSFColor(rgb));
+            else style.FillForegroundColor = ((HSSFWorkbook)wb).GetCustomPalette().FindSimilarColor(rgb[0], rgb[1], rgb[2]).Indexed;
+        }
+
+        static byte[] FontRgb(IWorkbook wb, IFont font) => font is XSSFFont xf ? xf.GetXSSFColor()?.RGB
+            : ((HSSFWorkbook)wb).GetCustomPalette().GetColor(font.Color)?.RGB;
+
+        static IWorkbook Convert(IWorkbook src, IWorkbook dst)
+        {
+            var styles = new Dictionary<short, ICellStyle>();
+            var format = dst.CreateDataFormat();
+            ICellStyle MapStyle(ICellStyle s)
+            {
+                if (styles.TryGetValue(s.Index, out var d)) return d;
+                d = dst.CreateCellStyle();
+                d.Alignment = s.Alignment; d.VerticalAlignment = s.VerticalAlignment;
+                d.WrapText = s.WrapText; d.Indention = s.Indention;
+                d.BorderTop = s.BorderTop; d.BorderBottom = s.BorderBottom;
+                d.BorderLeft = s.BorderLeft; d.BorderRight = s.BorderRight;
+                d.DataFormat = format.GetFormat(s.GetDataFormatString() ?? "General");
+                if (s.FillPattern != NpoiFill.NoFill && s.FillForegroundColorColor?.RGB is byte[] rgb)
+                { d.FillPattern = s.FillPattern; SetFill(dst, d, rgb); }
+                IFont f = s.GetFont(src), g = dst.CreateFont();
+                g.FontName = f.FontName; g.FontHeightInPoints = f.FontHeightInPoints;
+                g.IsBold = f.IsBold; g.IsItalic = f.IsItalic; g.Underline = f.Underline;
+                if (FontRgb(src, f) is byte[] fc && fc.Length >= 3)
+                {
+                    if (g is XSSFFont xg) xg.SetColor(new XSSFColor(fc.Skip(fc.Length - 3).ToArray()));
+                    else g.Color = ((HSSFWorkbook)dst).GetCustomPalette().FindSimilarColor(fc[fc.Length - 3], fc[fc.Length - 2], fc[fc.Length - 1]).Indexed;
+                }
+                d.SetFont(g);
+                return styles[s.Index] = d;
+            }
+            for (int s = 0; s < src.NumberOfSheets; s++)
+            {
+                ISheet a = src.GetSheetAt(s), b = dst.CreateSheet(a.SheetName);
+                b.DefaultRowHeight = a.DefaultRowHeight; b.DefaultColumnWidth = a.DefaultColumnWidth;
+                b.FitToPage = a.FitToPage;
+                b.PrintSetup.FitWidth = a.PrintSetup.FitWidth; b.PrintSetup.FitHeight = a.PrintSetup.FitHeight;
+                b.PrintSetup.Landscape = a.PrintSetup.Landscape; b.PrintSetup.PaperSize = a.PrintSetup.PaperSize;
+                int maxCol = 0;
+                for (int r = 0; r <= a.LastRowNum; r++)
+                {
+                    IRow ra = a.GetRow(r);
+                    if (ra == null) continue;
+                    IRow rb = b.CreateRow(r);
+                    if (ra.IsFormatted && ra.RowStyle != null) rb.RowStyle = MapStyle(ra.RowStyle);
+                    if (ra.Height != a.DefaultRowHeight) rb.Height = ra.Height;
+                    maxCol = Math.Max(maxCol, ra.LastCellNum);
+                    foreach (ICell ca in ra.Cells)
+                    {
+                        ICell cb = rb.CreateCell(ca.ColumnIndex);
+                        cb.CellStyle = MapStyle(ca.CellStyle);
+                        if (ca.CellType == CellType.Formula)
+                            try { cb.SetCellFormula(ca.CellFormula); continue; } catch (Exception) { }
+                        ExcelCell.SetValue(cb, ExcelCell.GetValue(ca));
+                    }
+                }
+                for (int c = 0; c < Math.Min(maxCol + 8, 256); c++) b.SetColumnWidth(c, a.GetColumnWidth(c));
+                for (int m = 0; m < a.NumMergedRegions; m++) b.AddMergedRegion(a.GetMergedRegion(m));
+            }
+            if (src.NumberOfSheets > 0) dst.SetActiveSheet(src.ActiveSheetIndex);
+            return dst;
+        }
+    }
+
+    public sealed class ExcelWorksheetCollection : IEnumerable<ExcelWorksheet>
+    {
+        readonly ExcelFile file;
+        internal ExcelWorksheetCollection(ExcelFile file) { this.file = file; }
+
+        public int Count => file.Book.NumberOfSheets;
+        public ExcelWorksheet this[int index] => new ExcelWorksheet(file, file.Book.GetSheetAt(index));
+
+        public ExcelWorksheet Add(string name) => new ExcelWorksheet(file, file.Book.CreateSheet(SafeName(name)));
+
+        /// <summary>A copy of the given sheet of this workbook (cells, styles, merges, print setup) under a new name.</summary>
+        public ExcelWorksheet AddCopy(string name, ExcelWorksheet source)
+        {
+            IWorkbook book = file.Book;
+            ISheet copy = book.CloneSheet(book.GetSheetIndex(source.Sheet));
+            book.SetSheetName(book.GetSheetIndex(copy), SafeName(name));
+            return new ExcelWorksheet(file, copy);
+        }
+
+        // Excel sheet names: at most 31 characters, none of []:*?/\ and unique in the workbook.
+        string SafeName(string name)
+        {
+            string safe = WorkbookUtil.CreateSafeSheetName(string.IsNullOrWhiteSpace(name) ? "Sheet" : name.Trim(), '_');
+            string result = safe;
+            for (int n = 2; file.Book.GetSheetIndex(result) >= 0; n++)
+                result = safe.Substring(0, Math.Min(safe.Length, 31 - $" ({n})".Length)) + $" ({n})";
+            return result;
+        }
+
+        public IEnumerator<ExcelWorksheet> GetEnumerator()
+        {
+            for (int i = 0; i < Count; i++) yield return this[i];
+        }
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public sealed class ExcelWorksheet
+    {
+        internal readonly ExcelFile File;
+        internal readonly ISheet Sheet;
+        internal ExcelWorksheet(ExcelFile file, ISheet sheet)
+        {
+            File = file; Sheet = sheet;
+            Cells = new CellRange(this, -1); Rows = new ExcelRowCollection(this);
+            Columns = new ExcelColumnCollection(this); PrintOptions = new ExcelPrintOptions(sheet);
+        }
+
+        public string Name => Sheet.SheetName;
+        public CellRange Cells { get; }
+        public ExcelRowCollection Rows { get; }
+        public ExcelColumnCollection Columns { get; }
+        public ExcelPrintOptions PrintOptions { get; }
+    }
+
+    public sealed class ExcelPrintOptions
+    {
+        readonly ISheet sheet;
+        internal ExcelPrintOptions(ISheet sheet) { this.sheet = sheet; }
+
+        // 0 means "as many pages as needed", as in Excel's Fit to ... pages.
+        public int FitWorksheetWidthToPages
+        {
+            get => sheet.FitToPage ? sheet.PrintSetup.FitWidth : 0;
+            set { sheet.FitToPage = true; sheet.PrintSetup.FitWidth = (short)value; }
+        }
+        public int FitWorksheetHeightToPages
+        {
+            get => sheet.FitToPage ? sheet.PrintSetup.FitHeight : 0;
+            set { sheet.FitToPage = true; sheet.PrintSetup.FitHeight = (short)value; }
+        }
+    }
+
+    /// <summary>Rows by position: Rows[i] is whatever row stands at index i; enumeration walks the
+    /// allocated rows and sees rows inserted while it runs.</summary>
+    public sealed class ExcelRowCollection : IEnumerable<ExcelRow>
+    {
+        readonly ExcelWorksheet ws;
+        internal ExcelRowCollection(ExcelWorksheet ws) { this.ws = ws; }
+
+        public int Count => ws.Sheet.PhysicalNumberOfRows == 0 ? 0 : ws.Sheet.LastRowNum + 1;
+        public ExcelRow this[int index] => new ExcelRow(ws, index);
+
+        /// <summary>Shifts the rows from index down by one and puts a copy of source (values, formulas,
+        /// styles, height, one-row merges) at index.</summary>
+        public void InsertCopy(int index, ExcelRow source)
+        {
+            ISheet sh = ws.Sheet;
+            int src = source.Index;
+            if (sh.PhysicalNumberOfRows > 0 && index <= sh.LastRowNum)
+            {
+                sh.ShiftRows(index, sh.LastRowNum, 1, true, false);
+                if (src >= index) src++;
+            }
+            IRow from = sh.GetRow(src), to = sh.GetRow(index) ?? sh.CreateRow(index);
+            if (from == null) return;
+            to.Height = from.Height;
+            if (from.IsFormatted && from.RowStyle != null) to.RowStyle = from.RowStyle;
+            foreach (ICell c in from.Cells)
+            {
+                ICell d = to.CreateCell(c.ColumnIndex);
+                d.CellStyle = c.CellStyle;
+                if (c.CellType == CellType.Formula) d.SetCellFormula(c.CellFormula);
+                else ExcelCell.SetValue(d, ExcelCell.GetValue(c));
+            }
+            for (int m = sh.NumMergedRegions - 1; m >= 0; m--)
+            {
+                var r = sh.GetMergedRegion(m);
+                if (r.FirstRow == src && r.LastRow == src)
+                    sh.AddMergedRegion(new CellRangeAddress(index, index, r.FirstColumn, r.LastColumn));
+            }
+        }
+
+        public IEnumerator<ExcelRow> GetEnumerator()
+        {
+            for (int i = 0; ws.Sheet.PhysicalNumberOfRows > 0 && i <= ws.Sheet.LastRowNum; i++)
+                if (ws.Sheet.GetRow(i) != null) yield return this[i];
+        }
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public sealed class ExcelRow
+    {
+        readonly ExcelWorksheet ws;
+        internal ExcelRow(ExcelWorksheet ws, int index) { this.ws = ws; Index = index; Cells = new CellRange(ws, index); }
+
+        public int Index { get; }
+        /// <summary>Cells of this row by column index (a cell is created when a value is set).</summary>
+        public CellRange Cells { get; }
+        /// <summary>Cells 0 .. last allocated column of this row.</summary>
+        public CellRange AllocatedCells => Cells;
+
+        /// <summary>Height for the text lines of the row's cells (an estimate: NPOI measures no row heights).</summary>
+        public void AutoFit()
+        {
+            IRow row = ws.Sheet.GetRow(Index);
+            if (row == null) return;
+            float line = ws.Sheet.DefaultRowHeightInPoints;
+            foreach (ICell c in row.Cells)
+                line = Math.Max(line, (float)c.CellStyle.GetFont(ws.File.Book).FontHeightInPoints * 1.3f);
+            int lines = row.Cells.Select(c => (ExcelCell.GetValue(c)?.ToString() ?? "").Split('\n').Length).DefaultIfEmpty(1).Max();
+            row.HeightInPoints = Math.Max(1, lines) * line;
+        }
+    }
+
+    public sealed class ExcelColumnCollection
+    {
+        readonly ExcelWorksheet ws;
+        internal ExcelColumnCollection(ExcelWorksheet ws) { this.ws = ws; }
+        public ExcelColumn this[int index] => new ExcelColumn(ws, index);
+    }
+
+    public sealed class ExcelColumn
+    {
+        readonly ExcelWorksheet ws; readonly int index;
+        internal ExcelColumn(ExcelWorksheet ws, int index) { this.ws = ws; this.index = index; }
+
+        /// <summary>Width for the longest text line in the column (estimated from its length, so no
+        /// font files are needed).</summary>
+        public void AutoFit()
+        {
+            int chars = 0;
+            var merged = ws.Sheet.MergedRegions.Where(m => m.FirstColumn != m.LastColumn).ToList();
+            foreach (ExcelRow r in ws.Rows)
+            {
+                if (merged.Any(m => m.IsInRange(r.Index, index))) continue; // text spread over several columns
+                string text = r.Cells.Text(index);
+                foreach (string line in text.Split('\n')) chars = Math.Max(chars, line.Length);
+            }
+            ws.Sheet.SetColumnWidth(index, Math.Min(255, Math.Max(chars + 2, 4)) * 256);
+        }
+    }
+
+    /// <summary>Cells of a sheet ([row, col]) or of one row ([col]).</summary>
+    public sealed class CellRange : IEnumerable<ExcelCell>
+    {
+        readonly ExcelWorksheet ws; readonly int row;
+        internal CellRange(ExcelWorksheet ws, int row) { this.ws = ws; this.row = row; }
+
+        public ExcelCell this[int row, int column] => new ExcelCell(ws, row, column);
+        public ExcelCell this[int column] => new ExcelCell(ws, row, column);
+        public int Count => row < 0 ? 0 : Math.Max(0, (int)(ws.Sheet.GetRow(row)?.LastCellNum ?? 0));
+
+        internal string Text(int column) => ws.Sheet.GetRow(row)?.GetCell(column) is ICell c ? ExcelCell.Text(c) : "";
+
+        public IEnumerator<ExcelCell> GetEnumerator()
+        {
+            for (int i = 0; i < Count; i++) yield return this[i];
+        }
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public sealed class ExcelCell
+    {
+        readonly ExcelWorksheet ws; readonly int row, column;
+        internal ExcelCell(ExcelWorksheet ws, int row, int column) { this.ws = ws; this.row = row; this.column = column; }
+
+        ICell Find() => ws.Sheet.GetRow(row)?.GetCell(column);
+        internal ICell Get() => Find() ?? (ws.Sheet.GetRow(row) ?? ws.Sheet.CreateRow(row)).CreateCell(column);
+
+        /// <summary>string, double, bool, DateTime (date-formatted numbers) or null for an empty cell;
+        /// a formula gives its last computed result.</summary>
+        public object Value
+        {
+            get => Find() is ICell c ? GetValue(c) : null;
+            set => SetValue(Get(), value);
+        }
+
+        public CellStyle Style => new CellStyle(this, ws.File);
+
+        internal static object GetValue(ICell c)
+        {
+            CellType t = c.CellType == CellType.Formula ? c.CachedFormulaResultType : c.CellType;
+            switch (t)
+            {
+                case CellType.String: return c.StringCellValue;
+                case CellType.Numeric: return DateUtil.IsCellDateFormatted(c) ? c.DateCellValue : (object)c.NumericCellValue;
+                case CellType.Boolean: return c.BooleanCellValue;
+                case CellType.Error: return NPOI.SS.Formula.Eval.ErrorEval.GetText(c.ErrorCellValue);
+                default: return null;
+            }
+        }
+
+        internal static void SetValue(ICell c, object value)
+        {
+            switch (value)
+            {
+                case null: c.SetBlank(); break;
+                case string s: c.SetCellValue(s); break;
+                case bool b: c.SetCellValue(b); break;
+                case DateTime d: c.SetCellValue(d); break;
+                case IConvertible n when n.GetTypeCode() is >= TypeCode.SByte and <= TypeCode.Decimal:
+                    c.SetCellValue(System.Convert.ToDouble(n, System.Globalization.CultureInfo.InvariantCulture)); break;
+                default: c.SetCellValue(value.ToString()); break;
+            }
+        }
+
+        internal static string Text(ICell c)
+        {
+            if (c.CellType is CellType.Numeric) return new DataFormatter().FormatCellValue(c);
+            return GetValue(c) is object v ? System.Convert.ToString(v) : "";
+        }
+    }
+
+    public sealed class CellStyle
+    {
+        internal CellStyle(ExcelCell cell, ExcelFile file) { FillPattern = new FillPattern(cell, file); }
+        public FillPattern FillPattern { get; }
+    }
+
+    public sealed class FillPattern
+    {
+        readonly ExcelCell cell; readonly ExcelFile file;
+        internal FillPattern(ExcelCell cell, ExcelFile file) { this.cell = cell; this.file = file; }
+
+        public void SetSolid(SpreadsheetColor color)
+        {
+            ICell c = cell.Get();
+            c.CellStyle = file.FillStyle(c, color);
+        }
+    }
+
+    public enum ColorName { OrangeRed, Lime }
+
+    public readonly struct SpreadsheetColor
+    {
+        public SpreadsheetColor(byte r, byte g, byte b) { R = r; G = g; B = b; }
+        public byte R { get; }
+        public byte G { get; }
+        public byte B { get; }
+
+        public static SpreadsheetColor FromName(ColorName name)
+        {
+            System.Drawing.Color c = System.Drawing.Color.FromName(name.ToString());
+            return new SpreadsheetColor(c.R, c.G, c.B);
+        }
+    }
+}
