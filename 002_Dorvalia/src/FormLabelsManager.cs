@@ -118,8 +118,8 @@ namespace Dorvalia
                 foreach (DataGridViewRow r in dgvLabels.Rows)
                 {
                     // A non-empty custom code that differs from the factory label is written under
-                    // CODES, keyed by the factory label. In every other case the database code
-                    // string is set back to the factory label, which drops any earlier override.
+                    // CODES, keyed by the factory label. In every other case the database
+                    // internal code is set back to the factory label, which drops any earlier override.
                     if (!String.IsNullOrEmpty(r.Cells[2].Value.ToString()) && r.Cells[1].Value.ToString() != r.Cells[2].Value.ToString())
                     { iniFile.AddSetting("CODES", r.Cells[1].Value.ToString(), r.Cells[2].Value.ToString()); }
                     else

@@ -548,7 +548,7 @@ namespace Dorvalia
                     foreach (var pair in ini_parser.GetAllSettings("CODES"))
                     {
                         // Each CODES key is a code_string to look up in the catalogue. The product
-                        // found then gets the INI value as its new code_string. A key with no
+                        // found then gets the INI value as its code_internal. A key with no
                         // match makes First throw, which stops the remaining codes and all prices.
                         UpdateCodeString(query_products.Query("DB_Product").Select("code").Where("code_string", pair.Key).First<string>().ToString(), pair.Value.ToString());
                     }
@@ -573,9 +573,11 @@ namespace Dorvalia
             try
             {
                 // Updates every catalogue row with this code; it is no error if no row matches.
+                // The custom code goes to code_internal, the column the labels manager and the
+                // bill read; code_string keeps the factory code that SET_InternalCodes looks up.
                 query_products.Query("DB_Product")
                 .Where("code", code)
-                .Update(new { code_string = new_code });
+                .Update(new { code_internal = new_code });
                 ret = true;
             }
             catch (Exception ex)
@@ -592,7 +594,7 @@ namespace Dorvalia
             {
                 query_products.Query("DB_Product")
                 .Where("code", code)
-                .Update(new { price = new_price });
+                .Update(new { price_internal = new_price });
                 ret = true;
             }
             catch (Exception ex)
