@@ -13,7 +13,7 @@ namespace Dorvalia
     public class CloudConnection
     {
         #region URL
-        string URL_CLOUD = "https://cloud.example/?req=";
+        string URL_CLOUD = fdStatic.CLOUD_URL;
         #endregion
 
         #region Logger

@@ -13,11 +13,11 @@ namespace Dorvalia
 public class OctoConnection
     {
         #region URL
-        string URL_LOGIN = "https://catalog.example/api/auth/signin";
-        string URL_TOKEN = "https://catalog.example/api/services/verifytoken";
-        string URL_CODE = "https://catalog.example/api/commercialcodes";
+        string URL_LOGIN = fdStatic.CATALOG_URL + "auth/signin";
+        string URL_TOKEN = fdStatic.CATALOG_URL + "services/verifytoken";
+        string URL_CODE = fdStatic.CATALOG_URL + "commercialcodes";
         string token = "";
-        string URL_MEDIA = "https://catalog.example/api/commercialcodes/{0}/media";
+        string URL_MEDIA = fdStatic.CATALOG_URL + "commercialcodes/{0}/media";
         #endregion
         #region Logger
         private readonly Logger logger = LogManager.GetCurrentClassLogger();
