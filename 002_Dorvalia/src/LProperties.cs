@@ -18,7 +18,7 @@ namespace Dorvalia
             if (i_properties == null)
             {
                 i_properties = new Dictionary<string, string>();
-                foreach (string line in File.ReadAllLines(AppDomain.CurrentDomain.BaseDirectory + @"config\LProperties.ini"))
+                foreach (string line in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"config\LProperties.ini")))
                 {
                     int eq = line.IndexOf('=');
                     if (eq > 0) i_properties[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();

@@ -20,7 +20,8 @@ namespace Dorvalia
             {
                 SW_VERSION = "1.0.0";
                 PATH_MYDOCUMENTS = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-                FOLDER_WORKING_DIR = AppDomain.CurrentDomain.BaseDirectory;
+                // The program's folder, ending with a separator (a test host gives it without one).
+                FOLDER_WORKING_DIR = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/') + @"\";
                 SET_WorkingFolders(PATH_MYDOCUMENTS + @"\Dorvalia\");
                 SET_ConfigFiles(FOLDER_WORKING_DIR + @"config\");
                 SET_ServerAddresses(Environment.GetEnvironmentVariable("DORVALIA_SERVER"));
