@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace Dorvalia.Tests
+{
+    /// <summary>
+    /// Runs Main's start-up steps once with the documents folders in a new temporary folder, so the
+    /// user's own folders are not touched. The user's report templates are made to exist already
+    /// (as after a first start): the shipped templates are not part of this data.
+    /// </summary>
+    public class StartupFixture : System.IDisposable
+    {
+        private readonly string i_root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        public StartupFixture()
+        {
+            fdStatic.SET_WorkingFolders(i_root + Path.DirectorySeparatorChar);
+            fdFunction.CreateWorkingFolders();
+            foreach (string template in new[] { fdStatic.FILE_TEMPLATE_BILLING_REPORT, fdStatic.FILE_TEMPLATE_LOADS_REPORT, fdStatic.FILE_TEMPLATE_CABLES_REPORT })
+                File.WriteAllText(template, "");
+            fdFunction.FillWorkingFoldersAndCreateWorkingDB();
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(i_root, true);
+        }
+    }
+
+    public class StartupDataTests : IClassFixture<StartupFixture>
+    {
+        [Fact]
+        public void Startup_puts_folders_catalogue_solutions_tables_and_translations_in_place()
+        {
+            Assert.True(Directory.Exists(fdStatic.FOLDER_TEMP_IMPORT) && Directory.Exists(fdStatic.FOLDER_BILL));
+            Assert.Equal(new FileInfo(fdStatic.FILE_CODES_DIR).Length, new FileInfo(fdStatic.FSD_DEVICE_INFO).Length);
+            Assert.Equal("0", fdFunction.GET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS_DIR, "SETTINGS", "LANG"));
+
+            List<string> tables = new List<string>();
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + fdStatic.FSD_SolutionDB + ";Version=3;"))
+            {
+                connection.Open();
+                using (SQLiteDataReader reader = new SQLiteCommand("SELECT name FROM sqlite_master WHERE type = 'table'", connection).ExecuteReader())
+                    while (reader.Read()) tables.Add(reader.GetString(0));
+            }
+            Assert.Subset(new HashSet<string>(tables), new HashSet<string> { "FD_Solution", "FD_Cluster", "FD_Station", "FD_Module", "FD_Device", "FD_InOut" });
+
+            RAM_Globale.Instance.RiempiTraduction();
+            Assert.Equal("New solution", RAM_Globale.Instance.i_Dictionary["_Nuova_Soluzione"]);
+            Assert.Equal("Too many stations", RAM_Globale.Instance.i_Dictionary[fdStatic.DicSt_AlertTitle[fdEnum.Alert.STATION_NUMBER]]);
+        }
+
+        [Fact]
+        public void A_MAX_station_gets_its_default_modules_from_the_catalogue()
+        {
+            fdStatic.CodeInfo info = new fdStatic.CodeInfo(fdEnum.Codice_Prodotto.PREVIDIA216);
+            Assert.Equal((fdEnum.Type_Prod.CENTRALE, fdEnum.Family_Prod.MAX, fdEnum.Class_Prod.STATION), (info.type, info.family, info.clas));
+            Assert.NotNull(info.image);
+
+            FD_Station station = new FD_Station(fdEnum.Codice_Prodotto.PREVIDIA216, 0, 1, "");
+            Assert.Equal(new[] { "IFM24160@0", "IFM2L@1", "FPMCPUL@0", "FPMLEDL@1" }, station.ls_Modules.Select(x => x.i_code + "@" + x.i_position));
+            FD_Device battery = station.ls_Modules[0].ls_Devices.Single();
+            Assert.Equal((fdEnum.Codice_Prodotto.BT17AH, 2), (battery.i_code, battery.i_number_stby));
+            Assert.Equal("PREVIDIA216", station.i_code_string);
+            Assert.Equal(120, station.i_load_std);
+        }
+    }
+}
