@@ -77,7 +77,7 @@ namespace Dorvalia
         {
             get
             {
-                if (this._cloud_user == "")
+                if (string.IsNullOrEmpty(this._cloud_user))
                 {
                     this._cloud_user = fdFunction.GET_STR_INIFILE(Dorvalia.fdStatic.FILE_LOCAL_SETTINGS_DIR, "SETTINGS", "USER").ToLower();
                 }
