@@ -350,17 +350,13 @@ namespace Dorvalia
                                 // the whole deletion before any module is touched.
                                 RAM_Globale.Instance.currentStation.ls_Devices.Remove(RAM_Globale.Instance.currentStation.ls_Devices.First(dd => dd.i_position == position));
 
-                                // This collects every module whose slot is in the cabinet's block,
-                                // whatever its type. Worked example, MAX with cabinet 2: interface
-                                // slots 16 to 23 (2*8 to 2*8+7) and plate slots 4 to 8 (2*2 to
-                                // 2*2+4).
-                                var _tt = RAM_Globale.Instance.currentStation.ls_Modules.FindAll(dd => dd.i_position == position * addingIF || dd.i_position == position * addingIF + 1 ||
-                                dd.i_position == position * addingIF + 2 || dd.i_position == position * addingIF + 3 ||
-                                dd.i_position == position * addingIF + 4 || dd.i_position == position * addingIF + 5 ||
-                                dd.i_position == position * addingIF + 6 || dd.i_position == position * addingIF + 7 ||
-                                dd.i_position == position * addingFP || dd.i_position == position * addingFP + 1 ||
-                                dd.i_position == position * addingFP + 2 || dd.i_position == position * addingFP + 3 ||
-                                dd.i_position == position * addingFP + 4);
+                                // This collects the interface modules in the cabinet's block of
+                                // interface slots and the plates in its two plate slots; the two
+                                // kinds number their slots apart, so the type tells the blocks
+                                // apart. Worked example, MAX with cabinet 2: interface slots 16 to
+                                // 23 (2*8 to 2*8+7) and plate slots 4 and 5 (2*2 and 2*2+1).
+                                var _tt = RAM_Globale.Instance.currentStation.ls_Modules.FindAll(dd => ((dd.i_type == fdEnum.Type_Prod.IFM || dd.i_type == fdEnum.Type_Prod.IFAM) && dd.i_position >= position * addingIF && dd.i_position < position * addingIF + addingIF) ||
+                                ((dd.i_type == fdEnum.Type_Prod.FPM || dd.i_type == fdEnum.Type_Prod.FPAM) && dd.i_position >= position * addingFP && dd.i_position < position * addingFP + addingFP));
 
                                 // The matches are gathered first and removed afterwards, because
                                 // removing from ls_Modules while enumerating it would throw.
