@@ -39,9 +39,11 @@ namespace Dorvalia
                 lblMessage.Text = GET_Text(message);
                 btn1.Text = GET_Text(textbtn1);
 
-                // Without a second label only the first button shows, moved to the middle.
-                btn2.Visible = !string.IsNullOrEmpty(textbtn2);
-                if (btn2.Visible)
+                // Without a second label only the first button shows, moved to the middle. The
+                // test is on the label: Visible reads false until the form is shown.
+                bool two = !string.IsNullOrEmpty(textbtn2);
+                btn2.Visible = two;
+                if (two)
                     btn2.Text = GET_Text(textbtn2);
                 else
                     btn1.Location = new Point((pnlMain.ClientSize.Width - btn1.Width) / 2, btn1.Location.Y);
