@@ -23,13 +23,9 @@ namespace Dorvalia
             {
                 InitializeComponent();
 
-                // The station families in the order they are offered; within a family the codes
-                // keep their enum order.
-                List<fdEnum.Codice_Prodotto> codes = new List<fdEnum.Codice_Prodotto>();
-                foreach (fdEnum.Family_Prod family in new fdEnum.Family_Prod[] { fdEnum.Family_Prod.MAX, fdEnum.Family_Prod.COMPACT, fdEnum.Family_Prod.ULTRA, fdEnum.Family_Prod.REPEATER })
-                {
-                    codes.AddRange(Enum.GetValues(typeof(fdEnum.Codice_Prodotto)).Cast<fdEnum.Codice_Prodotto>().Where(c => new fdStatic.CodeInfo(c).family == family && new fdStatic.CodeInfo(c).clas == fdEnum.Class_Prod.STATION));
-                }
+                // The MAX, COMPACT and ULTRA stations, then the repeaters.
+                List<fdEnum.Codice_Prodotto> codes = fdStatic.DicLs_Module[fdEnum.Type_Prod.CENTRALE].ToList();
+                codes.AddRange(fdStatic.DicLs_Module[fdEnum.Type_Prod.REPEATER_C]);
 
                 fdFunction.RiempiComboCodice(cbCode, codes);
 
