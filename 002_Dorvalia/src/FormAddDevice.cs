@@ -99,8 +99,14 @@ namespace Dorvalia
                 cf_accessory.SET_MAX(number);
                 // The units in alarm follow the count while all of them are in alarm.
                 if (currentDevice.i_number_alarm == currentDevice.i_number_stby) currentDevice.i_number_alarm = number;
-                // Accessory quantities are totals for all the units, so they scale with the count.
-                foreach (FD_Device a in currentDevice.ls_accessories) a.i_number_stby = a.i_number_stby / currentDevice.i_number_stby * number;
+                // Accessory quantities are totals for all the units, so they scale with the count;
+                // their units in alarm follow in the same way.
+                foreach (FD_Device a in currentDevice.ls_accessories)
+                {
+                    bool all = a.i_number_alarm == a.i_number_stby;
+                    a.i_number_stby = a.i_number_stby / currentDevice.i_number_stby * number;
+                    if (all) a.i_number_alarm = a.i_number_stby;
+                }
                 currentDevice.i_number_stby = number;
 
                 cf_accessory.StructToForm();
