@@ -146,6 +146,8 @@ namespace Dorvalia
         private void FormAddDevice_Shown(object sender, EventArgs e)
         {
             SET_Height();
+            // The form was centred at its designed height.
+            CenterToScreen();
         }
     }
 }
