@@ -7,9 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
 
-// The tests share fdStatic's folders and RAM_Globale's sign-in and language state: one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace System.Runtime.CompilerServices
 {
     [AttributeUsage(AttributeTargets.Method)]
