@@ -50,8 +50,7 @@ namespace Dorvalia.Tests
         }
     }
 
-    [Collection(StartupFixture.Collection)]
-    public class CloudTests
+    public class CloudTests : IClassFixture<KeptStartupFixture>
     {
         [Fact]
         public void Sign_in_is_accepted_and_its_stored_token_checked()
