@@ -30,8 +30,7 @@ namespace Dorvalia.Tests
         }
     }
 
-    [Collection(StartupFixture.Collection)]
-    public class OverviewTests
+    public class OverviewTests : IClassFixture<KeptStartupFixture>
     {
         /// <summary>
         /// A click as the cards' Designer wiring receives it.

@@ -13,9 +13,6 @@ namespace Dorvalia.Tests
     /// </summary>
     public class StartupFixture : System.IDisposable
     {
-        /// <summary>The tests that use the working folders share one fixture: the catalogue connection stays on its file.</summary>
-        public const string Collection = "Working folders";
-
         private readonly string i_root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         public StartupFixture()
@@ -33,11 +30,7 @@ namespace Dorvalia.Tests
         }
     }
 
-    [CollectionDefinition(StartupFixture.Collection)]
-    public class WorkingFolders : ICollectionFixture<StartupFixture> { }
-
-    [Collection(StartupFixture.Collection)]
-    public class StartupDataTests
+    public class StartupDataTests : IClassFixture<StartupFixture>
     {
         [Fact]
         public void Startup_puts_folders_catalogue_solutions_tables_and_translations_in_place()
