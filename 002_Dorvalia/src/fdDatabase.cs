@@ -124,15 +124,16 @@ namespace Dorvalia
                 // Runs after the whole tree is in memory, so the calculation sees the complete
                 // solution.
                 fdFunction.CalculateJSONStart(true);
+                return true;
             }
             catch (Exception ex)
             {
                 LogManager.GetCurrentClassLogger().Error(ex.Message);
             }
 
-            // The result is true even when loading failed and the error was only logged, so
-            // callers cannot tell from it whether the solution is complete.
-            return true;
+            // False when loading failed and the error was only logged (e.g. no solution with this
+            // id): RAM_Globale may then hold a null or partial solution.
+            return false;
         }
 
         //SALVA LA SOLUZIONE A DB
@@ -614,6 +615,47 @@ namespace Dorvalia
                 // Returns null when no row matches or the query fails. LOAD_Solution then fails on
                 // the next line and is caught.
                 ret = db_solutions.Query<FD_Solution>(sql).FirstOrDefault();
+            }
+            catch (Exception ex)
+            {
+                LogManager.GetCurrentClassLogger().Error(ex.Message);
+            }
+            return ret;
+        }
+
+        //OTTIENI SOLUZIONE COMPLETA
+        /// <summary>
+        /// The stored solution with its whole tree, read as LOAD_Solution reads it but without
+        /// touching the solution open in RAM_Globale. Null when no solution has this id.
+        /// </summary>
+        public static FD_Solution GET_SolutionTreeByID(Guid ID)
+        {
+            FD_Solution ret = null;
+            try
+            {
+                ret = GET_SolutionByID(ID);
+                if (ret != null)
+                {
+                    ret.ls_Clusters = GET_ClustersByID(ID);
+                    foreach (FD_Cluster cl in ret.ls_Clusters)
+                    {
+                        cl.ls_Stations = GET_StationsByID(cl.i_id);
+                        foreach (FD_Station st in cl.ls_Stations)
+                        {
+                            st.ls_Devices = GET_DevicesByID(st.i_id);
+                            st.ls_Modules = GET_ModulesByID(st.i_id);
+                            foreach (FD_Module md in st.ls_Modules)
+                            {
+                                md.ls_Ios = GET_IosByID(md.i_id);
+                                md.ls_Devices = GET_DevicesByID(md.i_id);
+                                foreach (FD_Device dv in md.ls_Devices)
+                                {
+                                    dv.ls_accessories = GET_DevicesByID(dv.i_id);
+                                }
+                            }
+                        }
+                    }
+                }
             }
             catch (Exception ex)
             {
