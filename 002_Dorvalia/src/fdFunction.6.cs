@@ -570,7 +570,7 @@ namespace Dorvalia
                     {
                         // Several solutions go through the selection dialog, and message 30 is
                         // shown however the dialog closes.
-                        new FormSelectSolutions("ImportDB", ls_Solution, temp_folder).ShowDialog();
+                        new FormSelectSolutions("ImportDB", ls_Solution, ImportFilePath).ShowDialog();
                         SendMessage(30);
                     }
                     break;
