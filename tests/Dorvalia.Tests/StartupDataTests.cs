@@ -30,7 +30,8 @@ namespace Dorvalia.Tests
         }
     }
 
-    public class StartupDataTests : IClassFixture<StartupFixture>
+    [Collection(WorkingFoldersCollection.Name)]
+    public class StartupDataTests
     {
         [Fact]
         public void Startup_puts_folders_catalogue_solutions_tables_and_translations_in_place()
