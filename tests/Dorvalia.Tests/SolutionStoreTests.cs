@@ -9,11 +9,11 @@ using static Dorvalia.fdEnum;
 namespace Dorvalia.Tests
 {
     /// <summary>
-    /// The test classes that use the program's working folders share one StartupFixture and run
-    /// one after another: fdDatabase keeps the folders it first sees, and RAM_Globale is one.
+    /// Test classes in this collection share one start-up folder. It is kept, as DesignEditTests'
+    /// is: fdDatabase keeps the folder of whichever class uses it first.
     /// </summary>
     [CollectionDefinition(Name)]
-    public class WorkingFoldersCollection : ICollectionFixture<StartupFixture>
+    public class WorkingFoldersCollection : ICollectionFixture<KeptStartupFixture>
     {
         public const string Name = "Working folders";
     }
