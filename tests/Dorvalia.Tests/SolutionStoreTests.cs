@@ -21,7 +21,6 @@ namespace Dorvalia.Tests
     [Collection(WorkingFoldersCollection.Name)]
     public class SolutionStoreTests
     {
-
         /// <summary>
         /// One cluster, one station with a device, one module with two I/O loads and a device that
         /// carries an accessory.
