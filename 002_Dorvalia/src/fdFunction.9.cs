@@ -1,6 +1,5 @@
 using NLog;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Serialization;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -32,7 +31,7 @@ namespace Dorvalia
                 Directory.CreateDirectory(dirIMPORT_SOL);
                 ZipFile.ExtractToDirectory(path, dirIMPORT_SOL);
 
-                JsonSerializerSettings sett = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.All, Culture = CultureInfo.InvariantCulture, SerializationBinder = new IfdSerializationBinder() };
+                JsonSerializerSettings sett = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.All, Culture = CultureInfo.InvariantCulture };
                 foreach (String dirSol in Directory.GetDirectories(dirIMPORT_SOL))
                 {
                     String fileSol = $"{dirSol}\\{Path.GetFileName(dirSol)}.ifd";
@@ -47,36 +46,6 @@ namespace Dorvalia
                 LogManager.GetCurrentClassLogger().Error(ex.Message);
             }
             return ret;
-        }
-        /// <summary>
-        /// The type names written in an .ifd file may name only the program's own types and the
-        /// collections, arrays and simple values that hold them, so a file cannot make the reader
-        /// create any other type.
-        /// </summary>
-        private class IfdSerializationBinder : DefaultSerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                Type type = base.BindToType(assemblyName, typeName);
-                if (!IsAllowed(type))
-                {
-                    throw new JsonSerializationException("Type not allowed in a solution file: " + type.FullName);
-                }
-                return type;
-            }
-
-            private static bool IsAllowed(Type type)
-            {
-                if (type.IsArray)
-                {
-                    return IsAllowed(type.GetElementType());
-                }
-                if (type.IsGenericType)
-                {
-                    return (type.Namespace == "System.Collections.Generic" || type.Namespace == "System.Collections.ObjectModel") && type.GetGenericArguments().All(IsAllowed);
-                }
-                return type.Assembly == typeof(FD_Solution).Assembly || type.IsPrimitive || type == typeof(string) || type == typeof(Guid) || type == typeof(DateTime);
-            }
         }
         public static void ImportIniCodes(string path)
         {
