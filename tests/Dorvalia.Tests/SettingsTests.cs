@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Dorvalia.Tests
+{
+    public class SettingsTests : IClassFixture<KeptStartupFixture>
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// The first catalogue product of a class, and its factory code (the labels manager's
+        /// "Factory code" column and the key of [CODES]).
+        /// </summary>
+        private static (fdEnum.Codice_Prodotto, string) Product(fdEnum.Class_Prod clas)
+        {
+            fdEnum.Codice_Prodotto code = Enum.GetValues(typeof(fdEnum.Codice_Prodotto)).Cast<fdEnum.Codice_Prodotto>()
+                .First(x => new fdStatic.CodeInfo(x).clas == clas && !string.IsNullOrEmpty(fdFunction.GET_ProductInfo(x, "code_internal")));
+            return (code, fdFunction.GET_ProductInfo(code, "code_string"));
+        }
+
+        /// <summary>
+        /// Puts the product back to its factory code and no price, with no codes ini.
+        /// </summary>
+        private static void Restore(fdEnum.Codice_Prodotto code, string factory)
+        {
+            fdDatabase.UpdateCodeString(code.ToString(), factory);
+            fdDatabase.UpdatePriceDouble(code.ToString(), null);
+            File.Delete(fdStatic.FILE_CODES_INI);
+        }
+
+        [Fact]
+        public void An_ini_written_by_IniParser_reads_back_the_same()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ini");
+            try
+            {
+                IniParser ini = new IniParser(path, false);
+                ini.AddSetting("CODES", "A1", "X-1");
+                ini.AddSetting("PRICES", "A1", "12.5");
+                ini.AddSetting("codes", "a1", "X-2");
+                ini.SaveSettings();
+
+                IniParser back = new IniParser(path, false);
+                Assert.Equal("X-2", back.GetSetting("CODES", "A1"));
+                Assert.Equal(new[] { new KeyValuePair<string, string>("A1", "12.5") }, back.GetAllSettings("PRICES"));
+                Assert.Equal(12.5, fdFunction.GET_DOUBLE_INIFILE(path, "PRICES", "A1"));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void A_custom_code_and_price_saved_in_the_labels_manager_show_again()
+        {
+            (fdEnum.Codice_Prodotto code, string factory) = Product(fdEnum.Class_Prod.STATION);
+            try
+            {
+                using (new ModalAnswer(DialogResult.OK))
+                using (FormLabelsManager form = new FormLabelsManager())
+                {
+                    form.Show();
+                    DataGridViewRow row = Find<DataGridView>(form, "dgvLabels").Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == code.ToString());
+                    row.Cells[2].Value = "JK-CUSTOM";
+                    row.Cells[3].Value = "12.5";
+                    Find<Button>(form, "btnSubmit").PerformClick();
+                }
+                Assert.Equal("JK-CUSTOM", new IniParser(fdStatic.FILE_CODES_INI, false).GetSetting("CODES", factory));
+
+                using (FormLabelsManager form = new FormLabelsManager())
+                {
+                    form.Show();
+                    DataGridViewRow row = Find<DataGridView>(form, "dgvLabels").Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == code.ToString());
+                    Assert.Equal((factory, "JK-CUSTOM", "12.5"), (row.Cells[1].Value.ToString(), row.Cells[2].Value.ToString(), row.Cells[3].Value.ToString()));
+                }
+            }
+            finally
+            {
+                Restore(code, factory);
+            }
+        }
+
+        [Fact]
+        public void Codes_exported_to_an_ifdc_file_come_back_after_a_reset()
+        {
+            (fdEnum.Codice_Prodotto code, string factory) = Product(fdEnum.Class_Prod.MODULE);
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ifdc");
+            try
+            {
+                using (new ModalAnswer(DialogResult.OK))
+                {
+                    // A custom code and price as the labels manager saves them, then exported.
+                    IniParser ini = new IniParser(fdStatic.FILE_CODES_INI, false);
+                    ini.AddSetting("CODES", factory, "JK-IFDC");
+                    ini.AddSetting("PRICES", code.ToString(), "7.25");
+                    ini.SaveSettings();
+                    fdDatabase.SET_InternalCodes();
+                    fdFunction.ExportIniCodes(file);
+
+                    // Changed after the export, then reset by the labels manager.
+                    ini.AddSetting("CODES", factory, "JK-LATER");
+                    ini.SaveSettings();
+                    fdDatabase.SET_InternalCodes();
+                    using (FormLabelsManager form = new FormLabelsManager())
+                    {
+                        form.Show();
+                        Find<Button>(form, "btnRestore").PerformClick();
+                    }
+                    Assert.Empty(new IniParser(fdStatic.FILE_CODES_INI, false).GetAllSettings("CODES"));
+
+                    // The labels manager's import of the file.
+                    fdFunction.Import(file, "IMPORTING CODES");
+                }
+                Assert.Equal("JK-IFDC", new IniParser(fdStatic.FILE_CODES_INI, false).GetSetting("CODES", factory));
+                Assert.Equal(("JK-IFDC", "7.25"), (fdFunction.GET_ProductInfo(code, "code_internal"), fdFunction.GET_ProductInfo(code, "price_internal")));
+            }
+            finally
+            {
+                File.Delete(file);
+                Restore(code, factory);
+            }
+        }
+    }
+}
