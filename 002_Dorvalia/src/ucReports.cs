@@ -476,6 +476,7 @@ namespace Dorvalia
                 // again.
                 pnlType.Visible = false;
                 pnlFormat.Visible = true;
+                btnClose.Tag = "CLOSEBILL";
                 Cursor = Cursors.Default;
             }
             catch (Exception ex)
