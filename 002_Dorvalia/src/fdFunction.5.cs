@@ -144,8 +144,9 @@ namespace Dorvalia
                                     BlockCables.Blocks.Remove(BlockCables.Blocks.First(b => (b as BlockContentControl).Properties.Title == "MNC"));
 
                                     // The "Cavi" table sits inside a nested control that is also
-                                    // titled "Cavi", so the lookup runs at both levels.
-                                    TABLE = (Table)(BlockCables.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Cavi") as BlockContentControl).Blocks.First(b => (b as BlockContentControl).Properties.Title == "Cavi");
+                                    // titled "Cavi", so the lookup runs at both levels and then takes
+                                    // the table inside.
+                                    TABLE = (Table)(BlockCables.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Cavi") as BlockContentControl).Blocks.First(b => (b as BlockContentControl).Properties.Title == "Cavi").GetChildElements(true, ElementType.Table).First();
                                     // iRow is not reset here, so cable rows keep numbering on from
                                     // whatever value the previous block left.
                                     foreach (FD_Module Modulo in Station.ls_Modules)
@@ -220,10 +221,10 @@ namespace Dorvalia
                                                     // nothing is added for this cable.
                                                     if (Blocco.Blocks.Any(b => (b as BlockContentControl).Properties.Title == "Alert"))
                                                     {
-                                                        // The "Alert" table is copied into the slot of the
-                                                        // "Devices" control, which is then removed. The copy
-                                                        // is filled and the original stays in the block.
-                                                        TABLE = (Table)Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Alert").Clone(true);
+                                                        // The table inside the "Alert" control is moved into
+                                                        // the slot of the "Devices" control, which is then
+                                                        // removed, and filled there.
+                                                        TABLE = (Table)Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Alert").GetChildElements(true, ElementType.Table).First();
 
                                                         Blocco.Blocks.Insert(Blocco.Blocks.IndexOf(Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Devices")) + 1, TABLE);
                                                         Blocco.Blocks.RemoveAt(Blocco.Blocks.IndexOf(Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Devices")));
@@ -306,9 +307,9 @@ namespace Dorvalia
                                             {
 
                                                 BlockContentControl Blocco = (BlockContentControl)Blocchi["FD_Station.ls_Amp"].Clone(true);
-                                                // The "Devices" table is copied to just after
-                                                // "endLine2", and "DevicesEND" is removed.
-                                                TABLE = (Table)Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Devices").Clone(true);
+                                                // The table inside the "Devices" control is moved to
+                                                // just after "endLine2", and "DevicesEND" is removed.
+                                                TABLE = (Table)Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Devices").GetChildElements(true, ElementType.Table).First();
                                                 Blocco.Blocks.Insert(Blocco.Blocks.IndexOf(Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "endLine2")) + 1, TABLE);
                                                 Blocco.Blocks.RemoveAt(Blocco.Blocks.IndexOf(Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "DevicesEND")));
 
@@ -454,7 +455,7 @@ namespace Dorvalia
                                             {
 
                                                 BlockContentControl Blocco = (BlockContentControl)Blocchi["FD_Station.ls_Evac"].Clone(true);
-                                                TABLE = (Table)Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Devices").Clone(true);
+                                                TABLE = (Table)Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Devices").GetChildElements(true, ElementType.Table).First();
                                                 Blocco.Blocks.Insert(Blocco.Blocks.IndexOf(Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "endLine2")) + 1, TABLE);
                                                 Blocco.Blocks.RemoveAt(Blocco.Blocks.IndexOf(Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "DevicesEND")));
 
@@ -601,7 +602,7 @@ namespace Dorvalia
                                     // The location text is built from the parts the alert names,
                                     // for example "(Centrale 2 - code - Slot3 - L1)". A negative
                                     // slot is omitted.
-                                    string Station = "(" + GET_String("_Centrale") + " " + AL.station.i_label_or_position + " ";
+                                    string Station = "(" + GET_String("_Centrale") + " " + AL.station?.i_label_or_position + " ";
                                     Station += (AL.module != null) ? "- " + AL.module.i_code_string : "";
                                     Station += (AL.module != null) && AL.module.i_position >= 0 ? string.Format(" - Slot{0}", AL.module.i_position) : "";
                                     // The device position is shown from one here as well.

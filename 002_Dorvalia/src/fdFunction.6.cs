@@ -406,7 +406,7 @@ namespace Dorvalia
                             // Alerts with the same station id, alert type and detail are merged,
                             // and only the first of each group is printed. GET_AlertList is
                             // evaluated again here instead of reusing the earlier count.
-                            foreach (var elemento in GET_AlertList(fd_Cluster).GroupBy(x => new k<Guid, Alert, string>(x.station.i_id, x.TYPE, x.detail)).Select(x => x.First()))
+                            foreach (var elemento in GET_AlertList(fd_Cluster).GroupBy(x => new k<Guid, Alert, string>(x.station?.i_id ?? Guid.Empty, x.TYPE, x.detail)).Select(x => x.First()))
                             {
                                 var p = new Paragraph(document_finale);
 
@@ -416,7 +416,7 @@ namespace Dorvalia
                                 // CODE - Slot2 - L1)". The slot appears only when the module
                                 // position is 0 or more. The line number is the 0-based device
                                 // position plus 1.
-                                var extra_title = "(" + GET_String("_Centrale") + " " + elemento.station.i_label_or_position + " ";
+                                var extra_title = "(" + GET_String("_Centrale") + " " + elemento.station?.i_label_or_position + " ";
                                 extra_title += elemento.module != null ? "- " + elemento.module.i_code_string : "";
                                 extra_title += elemento.module != null && elemento.module.i_position >= 0 ? $" - Slot{elemento.module.i_position}" : "";
                                 extra_title += elemento.device != null ? $" - L{elemento.device.i_position + 1}" : "";
