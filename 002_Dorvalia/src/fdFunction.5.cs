@@ -267,7 +267,7 @@ namespace Dorvalia
                                                         {
                                                             // "Alerts2" is removed once any alert exists, so it
                                                             // stays only when the cable has none.
-                                                            if (Blocco.Blocks.Any(b => (b as BlockContentControl).Properties.Title == "Alerts2"))
+                                                            if (Blocco.Blocks.Any(b => b.ElementType == ElementType.BlockContentControl && (b as BlockContentControl).Properties.Title == "Alerts2"))
                                                             {
                                                                 Blocco.Blocks.Remove(Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Alerts2"));
                                                             }
@@ -280,6 +280,10 @@ namespace Dorvalia
                                                             Blocco2.Content.Replace("@DEVICE_LOOP_VOLTAGE", AL.title.ToString());
                                                             Blocco.Blocks.Add(Blocco2);
                                                         }
+
+                                                        // The "Alert Descr" prototype itself is removed, so only
+                                                        // its filled copies stay.
+                                                        Blocco.Blocks.Remove(Blocco.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Alert Descr"));
 
                                                         // "AVAlerts" is removed in every case once the alert
                                                         // table is built.
