@@ -7,15 +7,14 @@ using static Dorvalia.fdEnum;
 
 namespace Dorvalia.Tests
 {
-    public class ReportTests
+    public class ReportTests : IClassFixture<KeptStartupFixture>
     {
         /// <summary>
-        /// The start of Program.Main, and the English report templates as the settings pick them.
+        /// After the start-up steps (the fixture), the English report templates as the settings
+        /// pick them.
         /// </summary>
-        static ReportTests()
+        public ReportTests()
         {
-            fdFunction.CreateWorkingFolders();
-            fdFunction.FillWorkingFoldersAndCreateWorkingDB();
             File.Copy(fdStatic.FILE_BILLINGEN, fdStatic.FILE_TEMPLATE_BILLING_REPORT, true);
             File.Copy(fdStatic.FILE_LOADSEN, fdStatic.FILE_TEMPLATE_LOADS_REPORT, true);
             File.Copy(fdStatic.FILE_CABLESEN, fdStatic.FILE_TEMPLATE_CABLES_REPORT, true);
