@@ -3,10 +3,10 @@
 -- Loads are in mA, one DB_ElectricTech row per load index, in the order of the index.
 BEGIN;
 
--- code: Codice_Prodotto name; code_string: label shown (the custom codes ini replaces it); code_internal: factory label;
--- price_internal: price of the billing report; code_anagrafica: commercial code of the catalogue server;
--- code_color: a colour name (DB_Color); code_electricTech: loads profile (DB_ElectricTech); price: written by the labels manager.
-CREATE TABLE DB_Product (code TEXT PRIMARY KEY, code_string TEXT, code_internal TEXT, price_internal TEXT, code_anagrafica TEXT, code_color TEXT, code_electricTech TEXT, price REAL);
+-- code: Codice_Prodotto name; code_string: factory label shown; code_internal: custom code (the codes ini sets it, the factory
+-- label until then); price_internal: custom price of the billing report (the codes ini sets it); code_anagrafica: commercial
+-- code of the catalogue server; code_color: a colour name (DB_Color); code_electricTech: loads profile (DB_ElectricTech).
+CREATE TABLE DB_Product (code TEXT PRIMARY KEY, code_string TEXT, code_internal TEXT, price_internal TEXT, code_anagrafica TEXT, code_color TEXT, code_electricTech TEXT);
 CREATE TABLE DB_ElectricTech (code_Electric TEXT NOT NULL, load_std TEXT, load_alr TEXT, rms_alr TEXT);
 -- type: LST (list description), DES (description), SUB (subtitle); language: fdEnum.Language name.
 CREATE TABLE DB_StringDynamic (code_Product TEXT NOT NULL, language TEXT NOT NULL, type TEXT NOT NULL, text TEXT);
