@@ -101,26 +101,11 @@ namespace Dorvalia
         {
             try
             {
-                RAM_Globale.Instance.Solution = GET_SolutionByID(ID);
-                RAM_Globale.Instance.Solution.ls_Clusters = GET_ClustersByID(ID);
-                foreach (FD_Cluster cl in RAM_Globale.Instance.Solution.ls_Clusters)
-                {
-                    cl.ls_Stations = GET_StationsByID(cl.i_id);
-                    foreach (FD_Station st in cl.ls_Stations)
-                    {
-                        st.ls_Devices = GET_DevicesByID(st.i_id);
-                        st.ls_Modules = GET_ModulesByID(st.i_id);
-                        foreach (FD_Module md in st.ls_Modules)
-                        {
-                            md.ls_Ios = GET_IosByID(md.i_id);
-                            md.ls_Devices = GET_DevicesByID(md.i_id);
-                            foreach (FD_Device dv in md.ls_Devices)
-                            {
-                                dv.ls_accessories = GET_DevicesByID(dv.i_id);
-                            }
-                        }
-                    }
-                }
+                FD_Solution solution = GET_SolutionTreeByID(ID);
+                // False when loading failed and the error was only logged (e.g. no solution with
+                // this id); the open solution then stays as it was.
+                if (solution == null) return false;
+                RAM_Globale.Instance.Solution = solution;
                 // Runs after the whole tree is in memory, so the calculation sees the complete
                 // solution.
                 fdFunction.CalculateJSONStart(true);
@@ -130,9 +115,6 @@ namespace Dorvalia
             {
                 LogManager.GetCurrentClassLogger().Error(ex.Message);
             }
-
-            // False when loading failed and the error was only logged (e.g. no solution with this
-            // id): RAM_Globale may then hold a null or partial solution.
             return false;
         }
 
@@ -627,8 +609,8 @@ namespace Dorvalia
 
         //OTTIENI SOLUZIONE COMPLETA
         /// <summary>
-        /// The stored solution with its whole tree, read as LOAD_Solution reads it but without
-        /// touching the solution open in RAM_Globale. Null when no solution has this id.
+        /// The stored solution with its whole tree, without touching the solution open in
+        /// RAM_Globale. Null when no solution has this id or reading fails.
         /// </summary>
         public static FD_Solution GET_SolutionTreeByID(Guid ID)
         {
