@@ -467,6 +467,8 @@ namespace Dorvalia
                     case fdEnum.Type_Prod.LD_ASP:
                         pnlFA_ = true;
                         #region FA
+                        // The .ips import is one of the aspirating detector's options.
+                        btnIPS.Visible = lblADDIPS.Visible = true;
                         cbSecDet.Checked = currentDevice.ls_accessories.Any(x => x.i_code == fdEnum.Codice_Prodotto.FAD100);
                         cbWifiFA100.Checked = currentDevice.ls_accessories.Any(x => x.i_code == fdEnum.Codice_Prodotto.FA100WIFI);
                         // Imported devices lock the checkboxes and show the imported quantities as
