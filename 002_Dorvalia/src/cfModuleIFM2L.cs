@@ -584,10 +584,10 @@ namespace Dorvalia
                     try
                     {
                         double _volt0 = e.GetVoltage(ct.Nodes_OUT[0]);
-                        double _volt1 = e.GetVoltage(ct.Nodes_IN[1]);
-                        // Each section's voltage is the difference between its first output node
-                        // and its second input node at the operating point; a section whose node
-                        // lookup throws is logged and left with its old value.
+                        double _volt1 = e.GetVoltage(ct.Nodes_OUT[1]);
+                        // Each section's voltage is the difference between its two output nodes
+                        // (both wires after the section's cable) at the operating point; a section
+                        // whose node lookup throws is logged and left with its old value.
                         ct.Voltage = _volt0 - _volt1;
                     }
                     catch (Exception ex)
