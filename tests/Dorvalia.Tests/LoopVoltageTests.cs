@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using SpiceSharp;
 using SpiceSharp.Components;
 using SpiceSharp.Simulations;
@@ -6,8 +8,21 @@ using Xunit;
 
 namespace Dorvalia.Tests
 {
+    [Collection("Working folders")]
     public class LoopVoltageTests
     {
+        static LoopVoltageTests()
+        {
+            // As Program.Main does before the main window: working folders and the catalogue copy.
+            fdFunction.CreateWorkingFolders();
+            fdFunction.FillWorkingFoldersAndCreateWorkingDB();
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
         /// <summary>
         /// 24 V into a two-step ladder: 3 A through R1 (2 ohm) leaves 18 V at a, 2 A through R2
         /// (4 ohm) leaves 10 V at b.
@@ -29,6 +44,54 @@ namespace Dorvalia.Tests
 
             Assert.Equal(18, volts["a"], 9);
             Assert.Equal(10, volts["b"], 9);
+        }
+
+        /// <summary>
+        /// The IFM2L of a MAX station with 32 detectors and 32 sounders on loop 1, fed from one end
+        /// through a 0.5 mm² cable, as its panel shows it (RefreshInfo: FD_Module.GET_LoopCircuit,
+        /// then the operating point): a longer cable gives a lower minimum alarm voltage, and only
+        /// 2000 m goes below C_MIN_LOOPVOLTAGE and raises the loop-voltage alert.
+        /// By hand for 2000 m: 64 sections of 288 mA / 64 = 4.5 mA, each with 31.25 m of cable
+        /// (0.0175 * 31.25 / 0.5 = 1.09375 ohm, half in each wire) and a 0.1 ohm isolator; section k
+        /// carries (65 - k) * 4.5 mA. The last section reads the cable up to it and the isolators
+        /// before it: 27.5 - 0.0045 * (1.09375 * 2080 + 0.1 * 2079) = 16.32695 V.
+        /// </summary>
+        [Fact]
+        public void A_longer_loop_cable_lowers_the_loop_voltage_until_the_alert()
+        {
+            FD_Cluster cluster = new FD_Cluster();
+            FD_Station station = new FD_Station(fdEnum.Codice_Prodotto.PREVIDIA216, 0, 1, "");
+            cluster.ls_Stations.Add(station);
+            FD_Module module = station.ls_Modules.Single(x => x.i_code == fdEnum.Codice_Prodotto.IFM2L);
+            module.ls_Devices.Add(new FD_Device(fdEnum.Codice_Prodotto.ED100, 32, 0, 32));
+            module.ls_Devices.Add(new FD_Device(fdEnum.Codice_Prodotto.EM312SR, 32, 0, 32));
+            RAM_Globale.Instance.currentCluster = cluster;
+            RAM_Globale.Instance.currentStation = station;
+            RAM_Globale.Instance.currentModule = module;
+            List<double> minimum = new List<double>();
+            List<bool> alert = new List<bool>();
+
+            using (Form form = new Form())
+            {
+                cfModuleIFM2L view = new cfModuleIFM2L(module);
+                form.Controls.Add(view);
+                form.Show();
+                // A first click on loop 1 selects it; then its feed, cable and lengths as a user sets them.
+                Find<Button>(view, "btnLoop1").PerformClick();
+                Find<CheckBox>(view, "cb4C").Checked = false;
+                Find<ComboBox>(view, "cbSection").SelectedValue = fdEnum.Codice_Prodotto.LOOP05;
+                foreach (int metres in new[] { 100, 1000, 2000 })
+                {
+                    Find<NumericUpDown>(view, "nudLen").Value = metres;
+                    minimum.Add(module.GET_MinVoltage(2));
+                    Assert.Equal(minimum.Last().ToString("N2"), Find<Label>(view, "lblValueVoltAlr0").Text);
+                    alert.Add(fdFunction.GET_AlertList(cluster).Any(a => a.TYPE == fdEnum.Alert.DEVICE_LOOP_VOLTAGE && a.module == module));
+                }
+            }
+
+            Assert.True(minimum[0] > minimum[1] && minimum[1] > fdStatic.C_MIN_LOOPVOLTAGE, string.Join(" ", minimum));
+            Assert.Equal(16.32695, minimum[2], 1e-6);
+            Assert.Equal(new[] { false, false, true }, alert);
         }
     }
 }
