@@ -1,13 +1,23 @@
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
 using PipeStudio;
 using Xunit;
 
 namespace Dorvalia.Tests
 {
+    [Collection("Working folders")]
     public class PipeImportTests
     {
+        static PipeImportTests()
+        {
+            // As Program.Main does before the main window: working folders and the catalogue copy.
+            fdFunction.CreateWorkingFolders();
+            fdFunction.FillWorkingFoldersAndCreateWorkingDB();
+        }
+
         internal const string MinimalIps = @"{""i_label"":""MinimalTest"",""Sensors"":[],""Design"":{""r_Floor"":[{""r_Tree"":[{
  ""root"":{""$type"":""PipeStudio.T_SensorMachine, PipeStudio Dorvalia"",""TYPE"":100,""MAX_NUM_OUT"":2,
   ""position"":""0, 0, 0"",""out_position"":""[\""0, -0.05, 0.55\"",\""0, 0.05, 0.55\""]"",
@@ -40,6 +50,45 @@ namespace Dorvalia.Tests
                 { PipeEnum.NodeType.A_CLIP, 6 }, { PipeEnum.NodeType.A_GLUE250, 1 }, { PipeEnum.NodeType.A_LABELS, 1 },
                 { PipeEnum.NodeType.A_JOINT, 3 }, { PipeEnum.NodeType.A_ELBOW_45, 2 },
             }, bill);
+        }
+
+        /// <summary>
+        /// An aspirating detector's options, as its card on a loop shows them: the import button
+        /// opens the file dialog (answered here with the file) and the device takes the design's
+        /// parts as accessories and its detector count as its own.
+        /// </summary>
+        [Fact]
+        public void Import_into_an_aspirating_detector_gives_it_the_parts_of_the_design()
+        {
+            string ips = WriteIps(MinimalIps);
+            FD_Device device = new FD_Device(fdEnum.Codice_Prodotto.FA100, 2, 0, 2);
+            // The open-file dialog is answered on screen, as a user would: file name typed, Open
+            // pressed (under Mono the dialog is a form nested in CommonDialog).
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Visible && f.GetType().DeclaringType == typeof(CommonDialog));
+                if (dialog == null) return;
+                timer.Dispose();
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = ips;
+                dialog.AcceptButton.PerformClick();
+            };
+
+            using (Form form = new Form())
+            {
+                cfDevice card = new cfDevice(device);
+                form.Controls.Add(card);
+                form.Show();
+                // The settings button opens the device's options, which hold the import button.
+                ((Button)card.Controls.Find("btnSettings", true).Single()).PerformClick();
+                timer.Start();
+                card.cf_accessory.btnIPS.PerformClick();
+
+                Assert.Equal("1", card.Controls.Find("lblNumber", true).Single().Text);
+            }
+            Assert.Equal((1, 1.0), (device.i_number_stby, device.i_opt1));
+            Assert.Equal(new[] { "FA_CLIP 6", "FA_ELBOW_45 2", "FA_END_CAP 1", "FA_GLUE250 1", "FA_JOINT 3", "FA_LABELS 1", "FA_PVC_PIPE 11" },
+                device.ls_accessories.Select(a => a.i_code + " " + a.i_number_stby).OrderBy(x => x, System.StringComparer.Ordinal));
         }
     }
 }
