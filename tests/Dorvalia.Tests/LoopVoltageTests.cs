@@ -8,16 +8,8 @@ using Xunit;
 
 namespace Dorvalia.Tests
 {
-    [Collection("Working folders")]
-    public class LoopVoltageTests
+    public class LoopVoltageTests : IClassFixture<KeptStartupFixture>
     {
-        static LoopVoltageTests()
-        {
-            // As Program.Main does before the main window: working folders and the catalogue copy.
-            fdFunction.CreateWorkingFolders();
-            fdFunction.FillWorkingFoldersAndCreateWorkingDB();
-        }
-
         static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();

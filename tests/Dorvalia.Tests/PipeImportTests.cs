@@ -8,16 +8,8 @@ using Xunit;
 
 namespace Dorvalia.Tests
 {
-    [Collection("Working folders")]
-    public class PipeImportTests
+    public class PipeImportTests : IClassFixture<KeptStartupFixture>
     {
-        static PipeImportTests()
-        {
-            // As Program.Main does before the main window: working folders and the catalogue copy.
-            fdFunction.CreateWorkingFolders();
-            fdFunction.FillWorkingFoldersAndCreateWorkingDB();
-        }
-
         internal const string MinimalIps = @"{""i_label"":""MinimalTest"",""Sensors"":[],""Design"":{""r_Floor"":[{""r_Tree"":[{
  ""root"":{""$type"":""PipeStudio.T_SensorMachine, PipeStudio Dorvalia"",""TYPE"":100,""MAX_NUM_OUT"":2,
   ""position"":""0, 0, 0"",""out_position"":""[\""0, -0.05, 0.55\"",\""0, 0.05, 0.55\""]"",
