@@ -50,7 +50,8 @@ namespace Dorvalia.Tests
         }
     }
 
-    public class CloudTests : IClassFixture<KeptStartupFixture>
+    [Collection(WorkingFoldersCollection.Name)]
+    public class CloudTests
     {
         [Fact]
         public void Sign_in_is_accepted_and_its_stored_token_checked()

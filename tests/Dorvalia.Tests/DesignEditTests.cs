@@ -5,26 +5,14 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
-// The tests share the program's static state (fdStatic's folders, RAM_Globale, the open forms
-// the dialogs are answered in), so no two of them may run at the same time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Dorvalia.Tests
 {
     /// <summary>
     /// Editing a design through the designer's own handlers; the dialogs they open are answered
     /// on screen, by their own buttons.
     /// </summary>
-    /// <summary>
-    /// StartupFixture whose temporary folder stays until the run ends: fdDatabase keeps the
-    /// catalogue connection it opens on first use, whichever test class uses it first.
-    /// </summary>
-    public class KeptStartupFixture : StartupFixture, IDisposable
-    {
-        void IDisposable.Dispose() { }
-    }
-
-    public class DesignEditTests : IClassFixture<KeptStartupFixture>
+    [Collection(WorkingFoldersCollection.Name)]
+    public class DesignEditTests
     {
 
         /// <summary>

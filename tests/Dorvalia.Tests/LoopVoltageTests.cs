@@ -8,7 +8,8 @@ using Xunit;
 
 namespace Dorvalia.Tests
 {
-    public class LoopVoltageTests : IClassFixture<KeptStartupFixture>
+    [Collection(WorkingFoldersCollection.Name)]
+    public class LoopVoltageTests
     {
         static T Find<T>(Control parent, string name) where T : Control
         {

@@ -30,7 +30,8 @@ namespace Dorvalia.Tests
         }
     }
 
-    public class OverviewTests : IClassFixture<KeptStartupFixture>
+    [Collection(WorkingFoldersCollection.Name)]
+    public class OverviewTests
     {
         /// <summary>
         /// A click as the cards' Designer wiring receives it.

@@ -8,7 +8,8 @@ using Xunit;
 
 namespace Dorvalia.Tests
 {
-    public class PipeImportTests : IClassFixture<KeptStartupFixture>
+    [Collection(WorkingFoldersCollection.Name)]
+    public class PipeImportTests
     {
         internal const string MinimalIps = @"{""i_label"":""MinimalTest"",""Sensors"":[],""Design"":{""r_Floor"":[{""r_Tree"":[{
  ""root"":{""$type"":""PipeStudio.T_SensorMachine, PipeStudio Dorvalia"",""TYPE"":100,""MAX_NUM_OUT"":2,
@@ -54,6 +55,8 @@ namespace Dorvalia.Tests
         {
             string ips = WriteIps(MinimalIps);
             FD_Device device = new FD_Device(fdEnum.Codice_Prodotto.FA100, 2, 0, 2);
+            // Mono's file dialog opens on the desktop folder and stops on a message when it is missing.
+            Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop));
             // The open-file dialog is answered on screen, as a user would: file name typed, Open
             // pressed (under Mono the dialog is a form nested in CommonDialog).
             Timer timer = new Timer { Interval = 50 };

@@ -7,7 +7,8 @@ using static Dorvalia.fdEnum;
 
 namespace Dorvalia.Tests
 {
-    public class ReportTests : IClassFixture<KeptStartupFixture>
+    [Collection(WorkingFoldersCollection.Name)]
+    public class ReportTests
     {
         /// <summary>
         /// After the start-up steps (the fixture), the English report templates as the settings

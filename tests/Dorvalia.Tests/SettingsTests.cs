@@ -7,7 +7,8 @@ using Xunit;
 
 namespace Dorvalia.Tests
 {
-    public class SettingsTests : IClassFixture<KeptStartupFixture>
+    [Collection(WorkingFoldersCollection.Name)]
+    public class SettingsTests
     {
         private static T Find<T>(Control parent, string name) where T : Control
         {

@@ -8,16 +8,6 @@ using static Dorvalia.fdEnum;
 
 namespace Dorvalia.Tests
 {
-    /// <summary>
-    /// Test classes in this collection share one start-up folder. It is kept, as DesignEditTests'
-    /// is: fdDatabase keeps the folder of whichever class uses it first.
-    /// </summary>
-    [CollectionDefinition(Name)]
-    public class WorkingFoldersCollection : ICollectionFixture<KeptStartupFixture>
-    {
-        public const string Name = "Working folders";
-    }
-
     [Collection(WorkingFoldersCollection.Name)]
     public class SolutionStoreTests
     {

@@ -4,30 +4,33 @@ using System.IO;
 using System.Linq;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Dorvalia.Tests
 {
     /// <summary>
-    /// Runs Main's start-up steps once with the documents folders in a new temporary folder, so the
-    /// user's own folders are not touched. The user's report templates are made to exist already
-    /// (as after a first start): the shipped templates are not part of this data.
+    /// Runs Main's start-up steps once, with the documents folders in a new temporary folder so the
+    /// user's own folders are not touched. The folder stays: the program keeps the catalogue
+    /// connection it opened there.
     /// </summary>
-    public class StartupFixture : System.IDisposable
+    public class StartupFixture
     {
-        private readonly string i_root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-
         public StartupFixture()
         {
-            fdStatic.SET_WorkingFolders(i_root + Path.DirectorySeparatorChar);
+            fdStatic.SET_WorkingFolders(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + Path.DirectorySeparatorChar);
             fdFunction.CreateWorkingFolders();
-            foreach (string template in new[] { fdStatic.FILE_TEMPLATE_BILLING_REPORT, fdStatic.FILE_TEMPLATE_LOADS_REPORT, fdStatic.FILE_TEMPLATE_CABLES_REPORT })
-                File.WriteAllText(template, "");
             fdFunction.FillWorkingFoldersAndCreateWorkingDB();
         }
+    }
 
-        public void Dispose()
-        {
-            Directory.Delete(i_root, true);
-        }
+    /// <summary>
+    /// The tests share the program's static state (fdStatic's folders, RAM_Globale, the open
+    /// forms the dialogs are answered in): one start-up for all, and no two at the same time.
+    /// </summary>
+    [CollectionDefinition(Name)]
+    public class WorkingFoldersCollection : ICollectionFixture<StartupFixture>
+    {
+        public const string Name = "Working folders";
     }
 
     [Collection(WorkingFoldersCollection.Name)]
