@@ -49,8 +49,8 @@ namespace Dorvalia
 
                 switch (currentDevice.i_type)
                 {
-                    case fdEnum.Type_Prod.LD_WLVM101:
-                    case fdEnum.Type_Prod.LD_WLVM30:
+                    case fdEnum.Type_Prod.LD_SND:
+                    case fdEnum.Type_Prod.LD_DET:
                         canUpdate = false;
                         try
                         {

@@ -245,7 +245,6 @@ namespace Dorvalia
                     { Type_Prod.IPG, Class_Prod.DEVICE }, { Type_Prod.IPS, Class_Prod.DEVICE }, { Type_Prod.IFFT, Class_Prod.DEVICE },
                     { Type_Prod.LD_DET, Class_Prod.DEVICE }, { Type_Prod.LD_SND, Class_Prod.DEVICE }, { Type_Prod.LD_BTN, Class_Prod.DEVICE }, { Type_Prod.LD_IOM, Class_Prod.DEVICE },
                     { Type_Prod.LD_DEV, Class_Prod.DEVICE }, { Type_Prod.LD_ASP, Class_Prod.DEVICE }, { Type_Prod.LD_GAS, Class_Prod.DEVICE }, { Type_Prod.LD_LIG, Class_Prod.DEVICE },
-                    { Type_Prod.LD_WLVM101, Class_Prod.DEVICE }, { Type_Prod.LD_WLVM30, Class_Prod.DEVICE },
                     { Type_Prod.SPI_FALSE_CEILING, Class_Prod.DEVICE }, { Type_Prod.SPI_WALL, Class_Prod.DEVICE }, { Type_Prod.SPI_PROJECTOR, Class_Prod.DEVICE }, { Type_Prod.SPI_HORN, Class_Prod.DEVICE },
                     { Type_Prod.SPI_COLUMN, Class_Prod.DEVICE }, { Type_Prod.SPI_WALL_TWO_WAYS, Class_Prod.DEVICE }, { Type_Prod.SPI_CEILING, Class_Prod.DEVICE }, { Type_Prod.SPI_CUSTOM, Class_Prod.DEVICE },
                     { Type_Prod.CABLE_SPI, Class_Prod.DEVICE }, { Type_Prod.CABLE_IPG, Class_Prod.DEVICE }, { Type_Prod.CABLE_IPGE, Class_Prod.DEVICE }, { Type_Prod.CABLE_LOOP, Class_Prod.DEVICE },
