@@ -109,6 +109,29 @@ namespace Dorvalia.Tests
             Assert.Contains(device.ls_accessories, a => a.i_code == fdEnum.Codice_Prodotto.DD001 && a.i_number_stby == 4);
         }
 
+        [Fact]
+        public void Device_picker_sets_a_sounder_tone_chosen_in_its_options()
+        {
+            FD_Module module = new FD_Module(fdEnum.Codice_Prodotto.IFM2L, 2, "");
+            RAM_Globale.Instance.currentModule = module;
+            cfModuleIFM2L view = new cfModuleIFM2L(module);
+            Button loop1 = Find<Button>(view, "btnLoop1");
+            fdEnum.Codice_Prodotto sounder = fdStatic.DicLs_Device[fdEnum.Family_Prod.LOOPDEVICE].First(c => new fdStatic.CodeInfo(c).type == fdEnum.Type_Prod.LD_SND);
+            int tone = fdStatic.DicInt_AlarmTone.Values.First(t => t != fdStatic.C_DEFAULT_TONE);
+            Answer<FormAddDevice>(f =>
+            {
+                Find<ComboBox>(f, "cbCode").SelectedValue = sounder;
+                Find<ComboBox>(f, "cbTone").SelectedValue = tone;
+                Find<Button>(f, "btnOk").PerformClick();
+            });
+
+            Raise(view, "btnLoop_Click", loop1, EventArgs.Empty);
+            Raise(view, "btnLoop_Click", loop1, EventArgs.Empty);
+
+            // A flashing sounder's load index is the tone plus 15 or 30 for its flash mode.
+            Assert.Equal((sounder, tone), (module.ls_Devices.Single().i_code, module.ls_Devices.Single().i_load_index % 15));
+        }
+
         /// <summary>
         /// A MAX station with three cabinets: cabinet 0 holds an IFM2L in slot 2; cabinet 1 holds
         /// an IFM2L in slot 9 and a plate in plate slot 2; cabinet 2 holds an IFM2L in slot 17.
