@@ -50,7 +50,7 @@ namespace Dorvalia
                 pnlSelected.Visible = selected;
                 pnlClusterLogo.BackgroundImage = selected ? Resources.button_small_cluster_2_SELECTED : Resources.button_small_cluster_2;
                 lblCodice.Text = string.Format("{0} {1}", GET_String("_Cluster"), Cluster.i_label);
-                lblStations.Text = string.Format("{0}  {1}", Cluster.ls_Stations.Count(), GET_String("_stations"));
+                lblStations.Text = string.Format("{0}  {1}", Cluster.GET_StationNumber(), GET_String("_stations"));
 
                 double power = Cluster.ls_Stations.Sum(x => x.GET_Power());
                 double capacity = Cluster.ls_Stations.Sum(x => x.GET_Capacity());
