@@ -27,8 +27,6 @@ namespace Dorvalia
                 SET_ServerAddresses(Environment.GetEnvironmentVariable("DORVALIA_SERVER"));
                 OCTO_USER = Environment.GetEnvironmentVariable("DORVALIA_OCTO_USER") ?? "";
                 OCTO_PASSWORD = Environment.GetEnvironmentVariable("DORVALIA_OCTO_PASSWORD") ?? "";
-                // Empty, not null: RAM_Globale reads the user from the settings ini while it is "".
-                CLOUD_USER = "";
             }
             catch (Exception ex)
             {
