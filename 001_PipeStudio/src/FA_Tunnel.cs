@@ -29,8 +29,7 @@ namespace PipeStudio
             try
             {
                 billingItems = new Dictionary<PipeEnum.NodeType, double>();
-                PipeFunction.ImportSolution(path, true);
-                RiempiBillingItems();
+                if (PipeFunction.ImportSolution(path, true)) RiempiBillingItems();
                 return billingItems;
             }
             catch

@@ -148,7 +148,7 @@ namespace PipeStudio
         /// <summary>
         /// There are three layouts. A single subfolder holds the newer format, files at the top
         /// level are older, and if anything fails the raw file is copied and read as the old
-        /// format. Every failure except "Multiple solutions file" is logged and still returns true.
+        /// format. Every failure except "Multiple solutions file" is logged and returns false.
         /// </summary>
         public static bool ImportSolution(string path, bool fromStartup = false)
         {
@@ -226,7 +226,7 @@ namespace PipeStudio
                 if (e.Message == "Multiple solutions file") { throw; }
 
                 LogManager.GetCurrentClassLogger().Error(e.Message);
-                return true;
+                return false;
             }
         }
 

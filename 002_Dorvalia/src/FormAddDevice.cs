@@ -61,6 +61,8 @@ namespace Dorvalia
                 // SET_Code fills the option lists before the control loads, because its Load
                 // selects the default options in them and writes them to the device.
                 cf_accessory.SET_Code(info);
+                // As in the device row, the options are redrawn from what the device stores.
+                cf_accessory.Refresh += (s, args) => SET_Height();
                 cf_accessory.Dock = DockStyle.Fill;
                 pnlAccessory.Controls.Add(cf_accessory);
 

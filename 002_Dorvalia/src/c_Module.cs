@@ -86,10 +86,7 @@ namespace Dorvalia
             this.i_optbyte = module.i_optbyte;
             this.i_driving_mode = module.i_driving_mode;
             this.i_voltage = module.i_voltage;
-            // Sections and driving modes are shared by reference with the source module, not
-            // copied, so changing one module's loop data changes the other's.
-            this.ls_Sections = module.ls_Sections;
-            this.ls_DrivingMode = module.ls_DrivingMode;
+            this.ls_DrivingMode = new List<bool>(module.ls_DrivingMode);
             // The outputs created by the chained constructor are cleared so only copies of the
             // source outputs remain.
             this.ls_Ios.Clear();
@@ -517,8 +514,7 @@ namespace Dorvalia
                     last = new fdLoopSection();
                     last.Current = 0;
                     last.Isolator_Resistance = 0;
-                    // Cable_Section is not set on this final section, so its resistance depends on
-                    // the fdLoopSection default.
+                    last.Cable_Section = cable_section;
                     last.Length = cable_length / 2;
                     last.Rho = RAME_RHO;
                 }

@@ -933,16 +933,14 @@ namespace Dorvalia
             }
             catch (Exception ex)
             {
-                // The user is shown a message and the exception is rethrown to the caller.
+                logger.Error(ex.Message);
                 if (ex.Message == "Multiple solutions file")
                 {
                     fdFunction.MessageToUser("_The file contains more than one solution", "_Ok", "");
-                    throw;
                 }
                 else
                 {
                     fdFunction.MessageToUser("_Import error", "_Ok", "");
-                    throw;
                 }
             }
         }

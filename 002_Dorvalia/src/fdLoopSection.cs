@@ -10,8 +10,7 @@ namespace Dorvalia
         public double Voltage { get; set; }
         public double Isolator_Resistance { get; set; }
         public double Rho { get; set; }
-        // mm², the usual loop cable section unless the section is given one.
-        public double Cable_Section { get; set; } = 1.5;
+        public double Cable_Section { get; set; }
         public double Length { get; set; }
         public double Current { get; set; }
         public string[] Nodes_IN { get; set; } = new string[2];

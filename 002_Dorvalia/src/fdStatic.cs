@@ -138,7 +138,7 @@ namespace Dorvalia
         /// must already be readable by then. A missing or non-numeric property throws here and
         /// surfaces as a TypeInitializationException on the first use of any member of the class.
         /// </summary>
-        public static double ISOLATOR_RESISTANCE = Convert.ToDouble(LProperties.Get(fdEnum.LProperty.ISOLATOR_RESISTANCE));
+        public static double ISOLATOR_RESISTANCE = Convert.ToInt32(LProperties.Get(fdEnum.LProperty.ISOLATOR_RESISTANCE));
         public static double RAME_RHO = Convert.ToDouble(LProperties.Get(fdEnum.LProperty.RAME_RHO));
         
         /// <summary>

@@ -91,11 +91,15 @@ namespace Dorvalia.Tests
             cfModuleIFM2L view = new cfModuleIFM2L(module);
             Button loop2 = Find<Button>(view, "btnLoop2");
             fdEnum.Codice_Prodotto detector = fdStatic.DicLs_Device[fdEnum.Family_Prod.LOOPDEVICE].First(c => new fdStatic.CodeInfo(c).type == fdEnum.Type_Prod.LD_DET);
+            (bool, bool) flash = (false, false);
             Answer<FormAddDevice>(f =>
             {
                 Find<ComboBox>(f, "cbCode").SelectedValue = detector;
                 Find<CheckBox>(f, "cbTappo").Checked = true;
                 Find<NumericUpDown>(f, "nudNumber").Value = 4;
+                // A sounder base with flash shows the flash mode it stores.
+                Find<ComboBox>(f, "cbOb").SelectedValue = fdEnum.Codice_Prodotto.ES1021;
+                flash = (Find<RadioButton>(f, "rbFLASHLO").Enabled, Find<RadioButton>(f, "rbFLASHLO").Checked);
                 Find<Button>(f, "btnOk").PerformClick();
             });
 
@@ -105,7 +109,8 @@ namespace Dorvalia.Tests
 
             FD_Device device = module.ls_Devices.Single();
             Assert.Equal((detector, 4, 1), (device.i_code, device.i_number_stby, device.i_position));
-            Assert.Contains(device.ls_accessories, a => fdStatic.DicLs_Device[fdEnum.Family_Prod.OBB_BASE].Contains(a.i_code) && a.i_number_stby == 4);
+            Assert.Contains(device.ls_accessories, a => a.i_code == fdEnum.Codice_Prodotto.ES1021 && a.i_number_stby == 4 && a.i_load_index == fdStatic.C_DEFAULT_TONE + 30);
+            Assert.Equal((true, true), flash);
             Assert.Contains(device.ls_accessories, a => a.i_code == fdEnum.Codice_Prodotto.DD001 && a.i_number_stby == 4);
         }
 

@@ -40,14 +40,15 @@ namespace Dorvalia.Tests
         }
 
         /// <summary>
-        /// The IFM2L of a MAX station with 32 detectors and 32 sounders on loop 1, fed from one end
+        /// The IFM2L of a MAX station with 34 detectors and 34 sounders on loop 1, fed from one end
         /// through a 0.5 mm² cable, as its panel shows it (RefreshInfo: FD_Module.GET_LoopCircuit,
         /// then the operating point): a longer cable gives a lower minimum alarm voltage, and only
         /// 2000 m goes below C_MIN_LOOPVOLTAGE and raises the loop-voltage alert.
-        /// By hand for 2000 m: 64 sections of 288 mA / 64 = 4.5 mA, each with 31.25 m of cable
-        /// (0.0175 * 31.25 / 0.5 = 1.09375 ohm, half in each wire) and a 0.1 ohm isolator; section k
-        /// carries (65 - k) * 4.5 mA. The last section reads the cable up to it and the isolators
-        /// before it: 27.5 - 0.0045 * (1.09375 * 2080 + 0.1 * 2079) = 16.32695 V.
+        /// By hand for 2000 m: 68 sections of 306 mA / 68 = 4.5 mA, each with 2000 / 68 m of cable;
+        /// section k carries (69 - k) * 4.5 mA, so the last one reads
+        /// 27.5 - 0.0045 * (0.0175 * 2000 / 0.5) * 69 / 2 = 16.6325 V.
+        /// Fed from both ends (4 wires) on a 1 mm² cable of 1000 m: 69 sections and the 500 m
+        /// return section on the same cable; the nodal analysis of that ladder gives 26.301377 V.
         /// </summary>
         [Fact]
         public void A_longer_loop_cable_lowers_the_loop_voltage_until_the_alert()
@@ -56,8 +57,8 @@ namespace Dorvalia.Tests
             FD_Station station = new FD_Station(fdEnum.Codice_Prodotto.PREVIDIA216, 0, 1, "");
             cluster.ls_Stations.Add(station);
             FD_Module module = station.ls_Modules.Single(x => x.i_code == fdEnum.Codice_Prodotto.IFM2L);
-            module.ls_Devices.Add(new FD_Device(fdEnum.Codice_Prodotto.ED100, 32, 0, 32));
-            module.ls_Devices.Add(new FD_Device(fdEnum.Codice_Prodotto.EM312SR, 32, 0, 32));
+            module.ls_Devices.Add(new FD_Device(fdEnum.Codice_Prodotto.ED100, 34, 0, 34));
+            module.ls_Devices.Add(new FD_Device(fdEnum.Codice_Prodotto.EM312SR, 34, 0, 34));
             RAM_Globale.Instance.currentCluster = cluster;
             RAM_Globale.Instance.currentStation = station;
             RAM_Globale.Instance.currentModule = module;
@@ -80,10 +81,15 @@ namespace Dorvalia.Tests
                     Assert.Equal(minimum.Last().ToString("N2"), Find<Label>(view, "lblValueVoltAlr0").Text);
                     alert.Add(fdFunction.GET_AlertList(cluster).Any(a => a.TYPE == fdEnum.Alert.DEVICE_LOOP_VOLTAGE && a.module == module));
                 }
+                Find<CheckBox>(view, "cb4C").Checked = true;
+                Find<ComboBox>(view, "cbSection").SelectedValue = fdEnum.Codice_Prodotto.LOOP10;
+                Find<NumericUpDown>(view, "nudLen").Value = 1000;
+                minimum.Add(module.GET_MinVoltage(2));
             }
 
             Assert.True(minimum[0] > minimum[1] && minimum[1] > fdStatic.C_MIN_LOOPVOLTAGE, string.Join(" ", minimum));
-            Assert.Equal(16.32695, minimum[2], 1e-6);
+            Assert.Equal(16.6325, minimum[2], 1e-6);
+            Assert.Equal(26.301377, minimum[3], 1e-6);
             Assert.Equal(new[] { false, false, true }, alert);
         }
     }

@@ -48,28 +48,41 @@ namespace Dorvalia.Tests
         /// <summary>
         /// An aspirating detector's options, as its card on a loop shows them: the import button
         /// opens the file dialog (answered here with the file) and the device takes the design's
-        /// parts as accessories and its detector count as its own.
+        /// parts as accessories and its detector count as its own. A file that holds no design, or
+        /// two, gives its message and leaves the device as it was.
         /// </summary>
         [Fact]
         public void Import_into_an_aspirating_detector_gives_it_the_parts_of_the_design()
         {
-            string ips = WriteIps(MinimalIps);
+            string wrong = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ips");
+            File.WriteAllText(wrong, "not a design");
+            string two = WriteIps(MinimalIps);
+            using (ZipArchive zip = ZipFile.Open(two, ZipArchiveMode.Update))
+            using (StreamWriter writer = new StreamWriter(zip.CreateEntry("Other/Other.ips").Open()))
+                writer.Write(MinimalIps);
+            Queue<string> files = new Queue<string>(new[] { WriteIps(MinimalIps), wrong, two });
+            List<string> messages = new List<string>();
             FD_Device device = new FD_Device(fdEnum.Codice_Prodotto.FA100, 2, 0, 2);
             // Mono's file dialog opens on the desktop folder and stops on a message when it is missing.
             Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop));
             // The open-file dialog is answered on screen, as a user would: file name typed, Open
-            // pressed (under Mono the dialog is a form nested in CommonDialog).
+            // pressed (under Mono the dialog is a form nested in CommonDialog); messages are read and closed.
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                foreach (FormDialogQuestion message in Application.OpenForms.OfType<FormDialogQuestion>().Where(f => f.Visible).ToList())
+                {
+                    messages.Add(message.Controls.Find("lblMessage", true).Single().Text);
+                    message.Close();
+                }
                 Form dialog = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Visible && f.GetType().DeclaringType == typeof(CommonDialog));
                 if (dialog == null) return;
-                timer.Dispose();
-                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = ips;
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = files.Dequeue();
                 dialog.AcceptButton.PerformClick();
             };
 
             using (Form form = new Form())
+            using (timer)
             {
                 cfDevice card = new cfDevice(device);
                 form.Controls.Add(card);
@@ -80,7 +93,11 @@ namespace Dorvalia.Tests
                 card.cf_accessory.btnIPS.PerformClick();
 
                 Assert.Equal("1", card.Controls.Find("lblNumber", true).Single().Text);
+                Assert.Empty(messages);
+                card.cf_accessory.btnIPS.PerformClick();
+                card.cf_accessory.btnIPS.PerformClick();
             }
+            Assert.Equal(new[] { "The file contains no data to import", "The file contains more than one solution" }, messages);
             Assert.Equal((1, 1.0), (device.i_number_stby, device.i_opt1));
             Assert.Equal(new[] { "FA_CLIP 6", "FA_ELBOW_45 2", "FA_END_CAP 1", "FA_GLUE250 1", "FA_JOINT 3", "FA_LABELS 1", "FA_PVC_PIPE 11" },
                 device.ls_accessories.Select(a => a.i_code + " " + a.i_number_stby).OrderBy(x => x, System.StringComparer.Ordinal));
