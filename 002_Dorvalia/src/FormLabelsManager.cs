@@ -158,19 +158,22 @@ namespace Dorvalia
 
                 if (rbPanels.Checked)
                 {
-                    // Hiding a row of a bound grid can throw while that row is current, so binding
-                    // is suspended around each change. The same pattern is repeated for every
-                    // filter and for search.
+                    // The current row of a bound grid cannot be hidden, so a row that stays is made
+                    // current first; binding is suspended around each change, for every filter and
+                    // for search.
+                    dgvLabels.CurrentCell = dgvLabels.Rows.Cast<DataGridViewRow>().First(r => r.Cells[4].Value.ToString() == "STATION").Cells[1];
                     foreach (DataGridViewRow r in dgvLabels.Rows)
                     { if (r.Cells[4].Value.ToString() != "STATION") { CurrencyManager currencyManager1 = (CurrencyManager)BindingContext[dgvLabels.DataSource]; currencyManager1.SuspendBinding(); r.Visible = false; currencyManager1.ResumeBinding(); } }
                 }
                 else if (rbModules.Checked)
                 {
+                    dgvLabels.CurrentCell = dgvLabels.Rows.Cast<DataGridViewRow>().First(r => r.Cells[4].Value.ToString() == "MODULE").Cells[1];
                     foreach (DataGridViewRow r in dgvLabels.Rows)
                     { if (r.Cells[4].Value.ToString() != "MODULE") { CurrencyManager currencyManager1 = (CurrencyManager)BindingContext[dgvLabels.DataSource]; currencyManager1.SuspendBinding(); r.Visible = false; currencyManager1.ResumeBinding(); } }
                 }
                 else if (rbDevices.Checked)
                 {
+                    dgvLabels.CurrentCell = dgvLabels.Rows.Cast<DataGridViewRow>().First(r => r.Cells[4].Value.ToString() == "DEVICE").Cells[1];
                     foreach (DataGridViewRow r in dgvLabels.Rows)
                     { if (r.Cells[4].Value.ToString() != "DEVICE") { CurrencyManager currencyManager1 = (CurrencyManager)BindingContext[dgvLabels.DataSource]; currencyManager1.SuspendBinding(); r.Visible = false; currencyManager1.ResumeBinding(); } }
                 }
@@ -195,6 +198,7 @@ namespace Dorvalia
                 rbPanels.Checked = false;
                 rbModules.Checked = false;
                 rbDevices.Checked = false;
+                dgvLabels.CurrentCell = dgvLabels.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells[1].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()) || r.Cells[2].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()))?.Cells[1];
 
                 foreach (DataGridViewRow r in dgvLabels.Rows)
                 {

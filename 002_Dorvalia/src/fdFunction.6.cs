@@ -76,20 +76,16 @@ namespace Dorvalia
                 #endregion
 
                 #region intestazione
-                // The solution header is written only when the solution has no clusters.
-                if (RAM_Globale.Instance.Solution.ls_Clusters.Count == 0)
+                if (ls_ContentControls.ContainsKey("Intestazione"))
                 {
-                    if (ls_ContentControls.ContainsKey("Intestazione"))
-                    {
-                        Block current_dictionary_block = ls_ContentControls["Intestazione"].Clone(true);
-                        current_dictionary_block.Content.Replace("@FD_Solution.i_label", RAM_Globale.Instance.Solution.i_label);
-                        current_dictionary_block.Content.Replace("@FD_Solution.i_address", RAM_Globale.Instance.Solution.i_address);
-                        current_dictionary_block.Content.Replace("@FD_Solution.i_owner", RAM_Globale.Instance.Solution.i_owner);
-                        current_dictionary_block.Content.Replace("@FD_Solution.i_data", RAM_Globale.Instance.Solution.i_data.ToString());
+                    Block current_dictionary_block = ls_ContentControls["Intestazione"].Clone(true);
+                    current_dictionary_block.Content.Replace("@FD_Solution.i_label", RAM_Globale.Instance.Solution.i_label);
+                    current_dictionary_block.Content.Replace("@FD_Solution.i_address", RAM_Globale.Instance.Solution.i_address);
+                    current_dictionary_block.Content.Replace("@FD_Solution.i_owner", RAM_Globale.Instance.Solution.i_owner);
+                    current_dictionary_block.Content.Replace("@FD_Solution.i_data", RAM_Globale.Instance.Solution.i_data.ToString());
 
-                        temp_block = document_finale.Import(current_dictionary_block, true);
-                        section1.Blocks.Add(temp_block);
-                    }
+                    temp_block = document_finale.Import(current_dictionary_block, true);
+                    section1.Blocks.Add(temp_block);
                 }
                 #endregion
                 #region import all Custom Blocks

@@ -74,7 +74,7 @@ namespace Dorvalia
             FILE_UPDATE = FOLDER_UPDATE + "update.ini";
             FILE_LOCAL_SETTINGS_DIR = FOLDER_CONFIG + "settings.ini";
             FILE_CODES_INI = FOLDER_CONFIG + "codes.ini";
-            FILE_TEMPLATE_BILLING_REPORT = FOLDER_CONFIG + "billing.xlsx";
+            FILE_TEMPLATE_BILLING_REPORT = FOLDER_CONFIG + "billing.xls";
             FILE_TEMPLATE_LOADS_REPORT = FOLDER_CONFIG + "loads.docx";
             FILE_TEMPLATE_CABLES_REPORT = FOLDER_CONFIG + "cables.docx";
         }
@@ -91,14 +91,14 @@ namespace Dorvalia
             FOLDER_LANGUAGE_DIR = config_dir + @"language\";
 
             string templates = config_dir + @"templates\";
-            FILE_BILLINGEN = templates + "billing_en.xlsx"; FILE_LOADSEN = templates + "loads_en.docx"; FILE_CABLESEN = templates + "cables_en.docx";
-            FILE_BILLINGIT = templates + "billing_it.xlsx"; FILE_LOADSIT = templates + "loads_it.docx"; FILE_CABLESIT = templates + "cables_it.docx";
-            FILE_BILLINGES = templates + "billing_es.xlsx"; FILE_LOADSES = templates + "loads_es.docx"; FILE_CABLESES = templates + "cables_es.docx";
-            FILE_BILLINGDE = templates + "billing_de.xlsx"; FILE_LOADSDE = templates + "loads_de.docx"; FILE_CABLESDE = templates + "cables_de.docx";
-            FILE_BILLINGFR = templates + "billing_fr.xlsx"; FILE_LOADSFR = templates + "loads_fr.docx"; FILE_CABLESFR = templates + "cables_fr.docx";
-            FILE_BILLINGPT = templates + "billing_pt.xlsx"; FILE_LOADSPT = templates + "loads_pt.docx"; FILE_CABLESPT = templates + "cables_pt.docx";
-            FILE_BILLINGCS = templates + "billing_cs.xlsx"; FILE_LOADSCS = templates + "loads_cs.docx"; FILE_CABLESCS = templates + "cables_cs.docx";
-            FILE_BILLINGNL = templates + "billing_nl.xlsx"; FILE_LOADSNL = templates + "loads_nl.docx"; FILE_CABLESNL = templates + "cables_nl.docx";
+            FILE_BILLINGEN = templates + "billing_en.xls"; FILE_LOADSEN = templates + "loads_en.docx"; FILE_CABLESEN = templates + "cables_en.docx";
+            FILE_BILLINGIT = templates + "billing_it.xls"; FILE_LOADSIT = templates + "loads_it.docx"; FILE_CABLESIT = templates + "cables_it.docx";
+            FILE_BILLINGES = templates + "billing_es.xls"; FILE_LOADSES = templates + "loads_es.docx"; FILE_CABLESES = templates + "cables_es.docx";
+            FILE_BILLINGDE = templates + "billing_de.xls"; FILE_LOADSDE = templates + "loads_de.docx"; FILE_CABLESDE = templates + "cables_de.docx";
+            FILE_BILLINGFR = templates + "billing_fr.xls"; FILE_LOADSFR = templates + "loads_fr.docx"; FILE_CABLESFR = templates + "cables_fr.docx";
+            FILE_BILLINGPT = templates + "billing_pt.xls"; FILE_LOADSPT = templates + "loads_pt.docx"; FILE_CABLESPT = templates + "cables_pt.docx";
+            FILE_BILLINGCS = templates + "billing_cs.xls"; FILE_LOADSCS = templates + "loads_cs.docx"; FILE_CABLESCS = templates + "cables_cs.docx";
+            FILE_BILLINGNL = templates + "billing_nl.xls"; FILE_LOADSNL = templates + "loads_nl.docx"; FILE_CABLESNL = templates + "cables_nl.docx";
         }
 
         /// <summary>

@@ -100,18 +100,15 @@ namespace GemBox.Spreadsheet
             return file;
         }
 
-        /// <summary>Saves by extension: .xls (HSSF), .xlsx (XSSF), .pdf (text renderer).</summary>
+        /// <summary>Saves by extension: .xls for an .xls workbook, .xlsx for a new or .xlsx one, .pdf (text renderer).</summary>
         public void Save(string path)
         {
             string ext = Path.GetExtension(path).ToLowerInvariant();
             if (ext == ".pdf") { Save(path, new PdfSaveOptions()); return; }
-            bool xls = ext == ".xls";
-            if (!xls && ext != ".xlsx") throw new NotSupportedException("Unsupported file format: " + ext);
-            IWorkbook target = (Book is HSSFWorkbook) == xls ? Book
-                : Convert(Book, xls ? new HSSFWorkbook() : new XSSFWorkbook());
-            for (int i = 0; i < target.NumberOfSheets; i++) target.GetSheetAt(i).ForceFormulaRecalculation = true;
+            if (ext != (Book is HSSFWorkbook ? ".xls" : ".xlsx")) throw new NotSupportedException("Unsupported file format: " + ext);
+            for (int i = 0; i < Book.NumberOfSheets; i++) Book.GetSheetAt(i).ForceFormulaRecalculation = true;
             using var fs = new FileStream(path, FileMode.Create, FileAccess.Write);
-            target.Write(fs, false);
+            Book.Write(fs, false);
         }
 
         internal ICellStyle FillStyle(ICell cell, SpreadsheetColor color)
@@ -126,73 +123,10 @@ namespace GemBox.Spreadsheet
             return fillStyles[key] = style;
         }
 
-        // ---- copy between HSSF and XSSF (values, formulas, basic styles, widths, merges, print fit) ----
-
         static void SetFill(IWorkbook wb, ICellStyle style, byte[] rgb)
         {
             if (style is XSSFCellStyle xs) xs.SetFillForegroundColor(new XSSFColor(rgb));
             else style.FillForegroundColor = ((HSSFWorkbook)wb).GetCustomPalette().FindSimilarColor(rgb[0], rgb[1], rgb[2]).Indexed;
-        }
-
-        static byte[] FontRgb(IWorkbook wb, IFont font) => font is XSSFFont xf ? xf.GetXSSFColor()?.RGB
-            : ((HSSFWorkbook)wb).GetCustomPalette().GetColor(font.Color)?.RGB;
-
-        static IWorkbook Convert(IWorkbook src, IWorkbook dst)
-        {
-            var styles = new Dictionary<short, ICellStyle>();
-            var format = dst.CreateDataFormat();
-            ICellStyle MapStyle(ICellStyle s)
-            {
-                if (styles.TryGetValue(s.Index, out var d)) return d;
-                d = dst.CreateCellStyle();
-                d.Alignment = s.Alignment; d.VerticalAlignment = s.VerticalAlignment;
-                d.WrapText = s.WrapText; d.Indention = s.Indention;
-                d.BorderTop = s.BorderTop; d.BorderBottom = s.BorderBottom;
-                d.BorderLeft = s.BorderLeft; d.BorderRight = s.BorderRight;
-                d.DataFormat = format.GetFormat(s.GetDataFormatString() ?? "General");
-                if (s.FillPattern != NpoiFill.NoFill && s.FillForegroundColorColor?.RGB is byte[] rgb)
-                { d.FillPattern = s.FillPattern; SetFill(dst, d, rgb); }
-                IFont f = s.GetFont(src), g = dst.CreateFont();
-                g.FontName = f.FontName; g.FontHeightInPoints = f.FontHeightInPoints;
-                g.IsBold = f.IsBold; g.IsItalic = f.IsItalic; g.Underline = f.Underline;
-                if (FontRgb(src, f) is byte[] fc && fc.Length >= 3)
-                {
-                    if (g is XSSFFont xg) xg.SetColor(new XSSFColor(fc.Skip(fc.Length - 3).ToArray()));
-                    else g.Color = ((HSSFWorkbook)dst).GetCustomPalette().FindSimilarColor(fc[fc.Length - 3], fc[fc.Length - 2], fc[fc.Length - 1]).Indexed;
-                }
-                d.SetFont(g);
-                return styles[s.Index] = d;
-            }
-            for (int s = 0; s < src.NumberOfSheets; s++)
-            {
-                ISheet a = src.GetSheetAt(s), b = dst.CreateSheet(a.SheetName);
-                b.DefaultRowHeight = a.DefaultRowHeight; b.DefaultColumnWidth = a.DefaultColumnWidth;
-                b.FitToPage = a.FitToPage;
-                b.PrintSetup.FitWidth = a.PrintSetup.FitWidth; b.PrintSetup.FitHeight = a.PrintSetup.FitHeight;
-                b.PrintSetup.Landscape = a.PrintSetup.Landscape; b.PrintSetup.PaperSize = a.PrintSetup.PaperSize;
-                int maxCol = 0;
-                for (int r = 0; r <= a.LastRowNum; r++)
-                {
-                    IRow ra = a.GetRow(r);
-                    if (ra == null) continue;
-                    IRow rb = b.CreateRow(r);
-                    if (ra.IsFormatted && ra.RowStyle != null) rb.RowStyle = MapStyle(ra.RowStyle);
-                    if (ra.Height != a.DefaultRowHeight) rb.Height = ra.Height;
-                    maxCol = Math.Max(maxCol, ra.LastCellNum);
-                    foreach (ICell ca in ra.Cells)
-                    {
-                        ICell cb = rb.CreateCell(ca.ColumnIndex);
-                        cb.CellStyle = MapStyle(ca.CellStyle);
-                        if (ca.CellType == CellType.Formula)
-                            try { cb.SetCellFormula(ca.CellFormula); continue; } catch (Exception) { }
-                        ExcelCell.SetValue(cb, ExcelCell.GetValue(ca));
-                    }
-                }
-                for (int c = 0; c < Math.Min(maxCol + 8, 256); c++) b.SetColumnWidth(c, a.GetColumnWidth(c));
-                for (int m = 0; m < a.NumMergedRegions; m++) b.AddMergedRegion(a.GetMergedRegion(m));
-            }
-            if (src.NumberOfSheets > 0) dst.SetActiveSheet(src.ActiveSheetIndex);
-            return dst;
         }
     }
 

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using DocumentFormat.OpenXml.Packaging;
 using GemBox.Spreadsheet;
 using Xunit;
@@ -57,24 +58,43 @@ namespace Dorvalia.Tests
                 return string.Join("\n", docx.MainDocumentPart.Document.Body.Descendants<DocumentFormat.OpenXml.Wordprocessing.Paragraph>().Select(p => p.InnerText));
         }
 
+        /// <summary>
+        /// The bill of the small solution after the labels manager gave the detector a custom code
+        /// and a price: the code under #INTERNALCODE and the price under #PRICE.
+        /// </summary>
         [Fact]
-        public void Billing_workbook_lists_each_product_with_quantity_and_price()
+        public void Billing_workbook_lists_each_product_with_its_custom_code_quantity_and_price()
         {
             DesignSmallSolution();
-            fdDatabase.UpdatePriceDouble("ED100", 12.5);
-
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xls");
-            fdFunction.CREATE_ComputoMetrico().Save(path);
+            try
+            {
+                using (new ModalAnswer(DialogResult.OK))
+                using (FormLabelsManager form = new FormLabelsManager())
+                {
+                    form.Show();
+                    DataGridViewRow row = ((DataGridView)form.Controls.Find("dgvLabels", true).Single()).Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "ED100");
+                    row.Cells[2].Value = "JK-ED100";
+                    row.Cells[3].Value = "12.5";
+                    ((Button)form.Controls.Find("btnSubmit", true).Single()).PerformClick();
+                }
+                fdFunction.CREATE_ComputoMetrico().Save(path);
+            }
+            finally
+            {
+                fdDatabase.UpdateCodeString("ED100", "ED100");
+                fdDatabase.UpdatePriceDouble("ED100", null);
+                File.Delete(fdStatic.FILE_CODES_INI);
+            }
             ExcelFile workbook = ExcelFile.Load(path);
 
             Assert.Equal(3, workbook.Worksheets.Count);
+            Assert.Equal(new object[] { "Code", "Custom code", "Description", "Quantity", "Price" }, workbook.Worksheets[0].Rows[0].AllocatedCells.Select(c => c.Value));
             ExcelRow detectors = workbook.Worksheets[0].Rows.Single(r => "ED100".Equals(r.Cells[0].Value));
-            Assert.Equal(fdFunction.GET_ProductString(Codice_Prodotto.ED100, "DES", RAM_Globale.Instance.i_language), detectors.Cells[1].Value);
-            Assert.Equal("10", detectors.Cells[2].Value);
-            Assert.Equal(fdFunction.GET_ProductInfo(Codice_Prodotto.ED100, "price_internal"), detectors.Cells[3].Value);
-            Assert.Equal("100", workbook.Worksheets[0].Rows.Single(r => "LOOP10".Equals(r.Cells[0].Value)).Cells[2].Value);
-            Assert.Equal("2", workbook.Worksheets[0].Rows.Single(r => "PREVIDIA216".Equals(r.Cells[0].Value)).Cells[2].Value);
-            Assert.Equal("10", workbook.Worksheets[1].Rows.Single(r => "ED100".Equals(r.Cells[0].Value)).Cells[2].Value);
+            Assert.Equal(new object[] { "ED100", "JK-ED100", "Addressable optical smoke detector", "10", "12.5" }, detectors.AllocatedCells.Select(c => c.Value));
+            Assert.Equal("100", workbook.Worksheets[0].Rows.Single(r => "LOOP10".Equals(r.Cells[0].Value)).Cells[3].Value);
+            Assert.Equal("2", workbook.Worksheets[0].Rows.Single(r => "PREVIDIA216".Equals(r.Cells[0].Value)).Cells[3].Value);
+            Assert.Equal("10", workbook.Worksheets[1].Rows.Single(r => "ED100".Equals(r.Cells[0].Value)).Cells[3].Value);
             Assert.DoesNotContain(workbook.Worksheets[2].Rows, r => "ED100".Equals(r.Cells[0].Value));
         }
 
@@ -84,7 +104,11 @@ namespace Dorvalia.Tests
             FD_Station station = DesignSmallSolution();
             FD_Module loop = station.GET_ModuleListByCode(Codice_Prodotto.IFM2L).Single();
 
+            RAM_Globale.Instance.Solution.i_owner = "Jane Roe";
+            RAM_Globale.Instance.Solution.i_address = "1 Main Street";
+
             string loads = WordText(fdFunction.CREATE_Carichi());
+            Assert.Contains("Loads report: Report test\nAddress: 1 Main Street\nOwner: Jane Roe", loads);
             Assert.Contains("Stand-by load: " + station.GET_LoadSTD(1.0).ToString("N0") + " mA", loads);
             Assert.Contains("Alarm load: " + station.GET_LoadALR(1.0).ToString("N0") + " mA", loads);
             Assert.Contains("Battery required: " + (station.GET_BatterySTD(1.0) + station.GET_BatteryALR(1.0)).ToString("N0") + " mAh", loads);
@@ -92,6 +116,7 @@ namespace Dorvalia.Tests
             Assert.DoesNotContain("@", loads);
 
             string cables = WordText(fdFunction.CREATE_Cavi());
+            Assert.Contains("Cables report: Report test\nAddress: 1 Main Street\nOwner: Jane Roe", cables);
             Assert.True(loop.GET_MinVoltage(0) > 0);
             Assert.Contains("Cable LOOP10, 1 mm², 100 m", cables);
             Assert.Contains("Lowest voltage in stand-by: " + loop.GET_MinVoltage(0).ToString("N2") + " V - in alarm: " + loop.GET_MinVoltage(2).ToString("N2") + " V", cables);
