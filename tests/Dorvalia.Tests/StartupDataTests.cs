@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -55,6 +56,9 @@ namespace Dorvalia.Tests
             RAM_Globale.Instance.RiempiTraduction();
             Assert.Equal("New solution", RAM_Globale.Instance.i_Dictionary["_Nuova_Soluzione"]);
             Assert.Equal("Too many stations", RAM_Globale.Instance.i_Dictionary[fdStatic.DicSt_AlertTitle[fdEnum.Alert.STATION_NUMBER]]);
+            // Every language file holds the keys of en.xml, in its order.
+            List<string> Keys(string file) => XElement.Load(file).Elements("item").Select(x => (string)x.Attribute("name")).ToList();
+            Assert.All(Directory.GetFiles(fdStatic.FOLDER_LANGUAGE_DIR.Replace('\\', Path.DirectorySeparatorChar), "*.xml"), file => Assert.Equal(Keys(fdStatic.FOLDER_LANGUAGE_DIR + "en.xml"), Keys(file)));
         }
 
         [Fact]
