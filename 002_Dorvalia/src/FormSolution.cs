@@ -177,15 +177,10 @@ namespace Dorvalia
             try
             {
                 if (lvSolutions.SelectedItems.Count == 0) { return; }
-                FD_Solution previous = RAM_Globale.Instance.Solution;
                 if (fdDatabase.LOAD_Solution(((FD_Solution)lvSolutions.SelectedItems[0].Tag).i_id))
                 {
                     DialogResult = DialogResult.OK;
                     Close();
-                }
-                else
-                {
-                    RAM_Globale.Instance.Solution = previous;
                 }
             }
             catch (Exception ex)

@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+using static Dorvalia.Tests.Ui;
+
 namespace Dorvalia.Tests
 {
     /// <summary>
@@ -14,27 +16,6 @@ namespace Dorvalia.Tests
     [Collection(WorkingFoldersCollection.Name)]
     public class DesignEditTests
     {
-
-        /// <summary>
-        /// Answers the next dialog of type T as soon as it is shown (ShowDialog's loop runs the
-        /// timer).
-        /// </summary>
-        static void Answer<T>(Action<T> answer) where T : Form
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Dispose();
-                answer(form);
-            };
-            timer.Start();
-        }
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
         /// <summary>
         /// Raises a control's private event handler, as its click or menu would.
         /// </summary>
@@ -49,19 +30,23 @@ namespace Dorvalia.Tests
             FD_Cluster cluster = new FD_Cluster();
             RAM_Globale.Instance.currentCluster = cluster;
             cfCluster tile = new cfCluster(cluster);
-            Answer<FormAddStation>(f =>
+            using (Answer<FormAddStation>(f =>
             {
                 Find<ComboBox>(f, "cbCode").SelectedValue = fdEnum.Codice_Prodotto.PREVIDIA216;
                 Find<NumericUpDown>(f, "nudNumber").Value = 3;
                 Find<TextBox>(f, "tbLabel").Text = "Hall";
                 Find<Button>(f, "btnOk").PerformClick();
-            });
-
-            // A click on the tile of the selected cluster opens the station picker.
-            Raise(tile, "pnlSmallClusterLogo_MouseDown", tile, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            }))
+            {
+                // A click on the tile of the selected cluster opens the station picker.
+                Raise(tile, "pnlSmallClusterLogo_MouseDown", tile, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            }
 
             Assert.Equal(new[] { 0, 1, 2 }, cluster.ls_Stations.Select(s => s.i_position));
             Assert.All(cluster.ls_Stations, s => Assert.Equal((fdEnum.Codice_Prodotto.PREVIDIA216, "Hall", fdEnum.Family_Prod.MAX), (s.i_code, s.i_label, s.i_family)));
+            // Each new MAX station gets the catalogue's default modules, its PSU board the batteries.
+            Assert.All(cluster.ls_Stations, s => Assert.Equal(new[] { "IFM24160@0", "IFM2L@1", "FPMCPUL@0", "FPMLEDL@1" }, s.ls_Modules.Select(x => x.i_code + "@" + x.i_position)));
+            Assert.All(cluster.ls_Stations, s => Assert.Equal((fdEnum.Codice_Prodotto.BT17AH, 2), (s.ls_Modules[0].ls_Devices.Single().i_code, s.ls_Modules[0].ls_Devices.Single().i_number_stby)));
         }
 
         [Fact]
@@ -70,14 +55,15 @@ namespace Dorvalia.Tests
             FD_Station station = new FD_Station(fdEnum.Codice_Prodotto.PREVIDIA216, 0, 1, "");
             cfStation view = new cfStation(station);
             Button slot = Find<Button>(view, "btnBord3_1");
-            Answer<FormAddModule>(f =>
+            using (Answer<FormAddModule>(f =>
             {
                 Find<ComboBox>(f, "cbCode").SelectedValue = fdEnum.Codice_Prodotto.IFM2L;
                 Find<TextBox>(f, "tbLabel").Text = "Loops";
                 Find<Button>(f, "btnOk").PerformClick();
-            });
-
-            Raise(view, "btnBordClick", slot, EventArgs.Empty);
+            }))
+            {
+                Raise(view, "btnBordClick", slot, EventArgs.Empty);
+            }
 
             FD_Module module = station.ls_Modules.Single(m => m.i_position == slot.TabIndex);
             Assert.Equal((fdEnum.Codice_Prodotto.IFM2L, "Loops"), (module.i_code, module.i_label));
@@ -92,7 +78,7 @@ namespace Dorvalia.Tests
             Button loop2 = Find<Button>(view, "btnLoop2");
             fdEnum.Codice_Prodotto detector = fdStatic.DicLs_Device[fdEnum.Family_Prod.LOOPDEVICE].First(c => new fdStatic.CodeInfo(c).type == fdEnum.Type_Prod.LD_DET);
             (bool, bool) flash = (false, false);
-            Answer<FormAddDevice>(f =>
+            using (Answer<FormAddDevice>(f =>
             {
                 Find<ComboBox>(f, "cbCode").SelectedValue = detector;
                 Find<CheckBox>(f, "cbTappo").Checked = true;
@@ -101,11 +87,12 @@ namespace Dorvalia.Tests
                 Find<ComboBox>(f, "cbOb").SelectedValue = fdEnum.Codice_Prodotto.ES1021;
                 flash = (Find<RadioButton>(f, "rbFLASHLO").Enabled, Find<RadioButton>(f, "rbFLASHLO").Checked);
                 Find<Button>(f, "btnOk").PerformClick();
-            });
-
-            // The first click selects the loop, the second opens the device picker on it.
-            Raise(view, "btnLoop_Click", loop2, EventArgs.Empty);
-            Raise(view, "btnLoop_Click", loop2, EventArgs.Empty);
+            }))
+            {
+                // The first click selects the loop, the second opens the device picker on it.
+                Raise(view, "btnLoop_Click", loop2, EventArgs.Empty);
+                Raise(view, "btnLoop_Click", loop2, EventArgs.Empty);
+            }
 
             FD_Device device = module.ls_Devices.Single();
             Assert.Equal((detector, 4, 1), (device.i_code, device.i_number_stby, device.i_position));
@@ -123,15 +110,16 @@ namespace Dorvalia.Tests
             Button loop1 = Find<Button>(view, "btnLoop1");
             fdEnum.Codice_Prodotto sounder = fdStatic.DicLs_Device[fdEnum.Family_Prod.LOOPDEVICE].First(c => new fdStatic.CodeInfo(c).type == fdEnum.Type_Prod.LD_SND);
             int tone = fdStatic.DicInt_AlarmTone.Values.First(t => t != fdStatic.C_DEFAULT_TONE);
-            Answer<FormAddDevice>(f =>
+            using (Answer<FormAddDevice>(f =>
             {
                 Find<ComboBox>(f, "cbCode").SelectedValue = sounder;
                 Find<ComboBox>(f, "cbTone").SelectedValue = tone;
                 Find<Button>(f, "btnOk").PerformClick();
-            });
-
-            Raise(view, "btnLoop_Click", loop1, EventArgs.Empty);
-            Raise(view, "btnLoop_Click", loop1, EventArgs.Empty);
+            }))
+            {
+                Raise(view, "btnLoop_Click", loop1, EventArgs.Empty);
+                Raise(view, "btnLoop_Click", loop1, EventArgs.Empty);
+            }
 
             // A flashing sounder's load index is the tone plus 15 or 30 for its flash mode.
             Assert.Equal((sounder, tone), (module.ls_Devices.Single().i_code, module.ls_Devices.Single().i_load_index % 15));
@@ -159,9 +147,8 @@ namespace Dorvalia.Tests
             RAM_Globale.Instance.currentDevice = cabinets[0];
             cfStation view = new cfStation(station);
             view.cmbMenu.Tag = "CAB";
-            Answer<FormDialogQuestion>(f => Find<Button>(f, answer).PerformClick());
-
-            Raise(view, "cmbMenu_ItemClicked", view.cmbMenu, new ToolStripItemClickedEventArgs(new ToolStripMenuItem { Tag = "_DELETE" }));
+            using (Answer<FormDialogQuestion>(f => Find<Button>(f, answer).PerformClick()))
+                Raise(view, "cmbMenu_ItemClicked", view.cmbMenu, new ToolStripItemClickedEventArgs(new ToolStripMenuItem { Tag = "_DELETE" }));
             return (station, modules, cabinets);
         }
 

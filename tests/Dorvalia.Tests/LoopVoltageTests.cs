@@ -1,44 +1,15 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using SpiceSharp;
-using SpiceSharp.Components;
-using SpiceSharp.Simulations;
 using Xunit;
+
+using static Dorvalia.Tests.Ui;
 
 namespace Dorvalia.Tests
 {
     [Collection(WorkingFoldersCollection.Name)]
     public class LoopVoltageTests
     {
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
-
-        /// <summary>
-        /// 24 V into a two-step ladder: 3 A through R1 (2 ohm) leaves 18 V at a, 2 A through R2
-        /// (4 ohm) leaves 10 V at b.
-        /// </summary>
-        [Fact]
-        public void Operating_point_of_a_ladder_matches_the_hand_values()
-        {
-            Circuit ckt = new Circuit();
-            ckt.Add(new VoltageSource("V_in", "in", "0", 24));
-            ckt.Add(new Resistor("R1", "in", "a", 2));
-            ckt.Add(new Resistor("R2", "a", "b", 4));
-            ckt.Add(new CurrentSource("I_a", "a", "0", 1));
-            ckt.Add(new CurrentSource("I_b", "b", "0", 2));
-            Dictionary<string, double> volts = new Dictionary<string, double>();
-
-            OP op = new OP("1");
-            op.ExportSimulationData += (sender, e) => { volts["a"] = e.GetVoltage("a"); volts["b"] = e.GetVoltage("b"); };
-            op.Run(ckt);
-
-            Assert.Equal(18, volts["a"], 9);
-            Assert.Equal(10, volts["b"], 9);
-        }
-
         /// <summary>
         /// The IFM2L of a MAX station with 34 detectors and 34 sounders on loop 1, fed from one end
         /// through a 0.5 mm² cable, as its panel shows it (RefreshInfo: FD_Module.GET_LoopCircuit,

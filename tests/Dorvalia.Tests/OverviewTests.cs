@@ -3,33 +3,10 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Dorvalia.Tests.Ui;
 
 namespace Dorvalia.Tests
 {
-    /// <summary>
-    /// Answers every modal window the program opens meanwhile (sign-in, messages): the timer ticks
-    /// inside the modal loop of ShowDialog.
-    /// </summary>
-    internal sealed class ModalAnswer : IDisposable
-    {
-        private readonly Timer i_timer = new Timer { Interval = 100 };
-
-        public ModalAnswer(DialogResult answer)
-        {
-            i_timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
-                    form.DialogResult = answer;
-            };
-            i_timer.Start();
-        }
-
-        public void Dispose()
-        {
-            i_timer.Dispose();
-        }
-    }
-
     [Collection(WorkingFoldersCollection.Name)]
     public class OverviewTests
     {
@@ -41,15 +18,10 @@ namespace Dorvalia.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        private static Control Find(Control parent, string name)
-        {
-            return parent.Controls.Find(name, true).Single();
-        }
-
         [Fact]
         public void The_overview_of_a_two_cluster_solution_follows_a_selection_down_and_back()
         {
-            using (new ModalAnswer(DialogResult.Cancel))
+            using (Answer<Form>(f => f.DialogResult = DialogResult.Cancel))
             using (FormMain form = new FormMain())
             {
                 // Started as Main starts it: the sign-in is declined and the start-up solution
@@ -71,40 +43,40 @@ namespace Dorvalia.Tests
                 RAM_Globale.Instance.currentCluster = first;
                 RAM_Globale.Instance.currentStation = first.ls_Stations[1];
 
-                ((Button)Find(form, "btnView")).PerformClick();
-                Control overview = Find(form, "ucOverview");
-                Control clusters = Find(overview, "flpClusters"), stations = Find(overview, "flpCentrali"), modules = Find(overview, "flpModuli"), devices = Find(overview, "flpDispositivi");
-                Assert.True(Find(form, "panelMainBilling").Visible);
+                Find<Button>(form, "btnView").PerformClick();
+                Control overview = Find<Control>(form, "ucOverview");
+                Control clusters = Find<Control>(overview, "flpClusters"), stations = Find<Control>(overview, "flpCentrali"), modules = Find<Control>(overview, "flpModuli"), devices = Find<Control>(overview, "flpDispositivi");
+                Assert.True(Find<Control>(form, "panelMainBilling").Visible);
                 Assert.Equal(new[] { first, second }, clusters.Controls.OfType<cfItemBillingCluster>().Select(x => x.Cluster));
                 Assert.Empty(stations.Controls);
 
                 // Down: cluster, station, module.
-                Click(Find(clusters.Controls.OfType<cfItemBillingCluster>().First(), "pnlClusterLogo"));
+                Click(Find<Control>(clusters.Controls.OfType<cfItemBillingCluster>().First(), "pnlClusterLogo"));
                 Assert.Equal(new[] { first }, clusters.Controls.OfType<cfItemBillingCluster>().Select(x => x.Cluster));
                 Assert.Equal(new[] { "A1", "A2" }, stations.Controls.OfType<cfItemBilling>().Select(x => x.Station.i_label));
-                Assert.StartsWith(station.ls_Modules.Count + "  ", Find(stations.Controls.OfType<cfItemBilling>().First(), "lblModules").Text);
+                Assert.StartsWith(station.ls_Modules.Count + "  ", Find<Control>(stations.Controls.OfType<cfItemBilling>().First(), "lblModules").Text);
 
-                Click(Find(stations.Controls.OfType<cfItemBilling>().First(), "pnlClusterLogo"));
+                Click(Find<Control>(stations.Controls.OfType<cfItemBilling>().First(), "pnlClusterLogo"));
                 Assert.Equal(new[] { station }, stations.Controls.OfType<cfItemBilling>().Select(x => x.Station));
                 Assert.Equal(station.ls_Modules, modules.Controls.OfType<cfItemBilling>().Select(x => x.Module));
 
-                Click(Find(modules.Controls.OfType<cfItemBilling>().First(x => x.Module == module), "pnlClusterLogo"));
+                Click(Find<Control>(modules.Controls.OfType<cfItemBilling>().First(x => x.Module == module), "pnlClusterLogo"));
                 Assert.Equal(new[] { module }, modules.Controls.OfType<cfItemBilling>().Select(x => x.Module));
                 Assert.Equal(module.ls_Devices, devices.Controls.OfType<cfItemBilling>().Select(x => x.Device));
 
                 // Back: each "show all" card widens its column again.
-                Click(Find(modules.Controls.OfType<cfItemBillingShowAll>().Single(), "lblShowAll"));
+                Click(Find<Control>(modules.Controls.OfType<cfItemBillingShowAll>().Single(), "lblShowAll"));
                 Assert.Equal(station.ls_Modules, modules.Controls.OfType<cfItemBilling>().Select(x => x.Module));
                 Assert.Null(RAM_Globale.Instance.currentModule);
-                Click(Find(stations.Controls.OfType<cfItemBillingShowAll>().Single(), "lblShowAll"));
+                Click(Find<Control>(stations.Controls.OfType<cfItemBillingShowAll>().Single(), "lblShowAll"));
                 Assert.Equal(first.ls_Stations, stations.Controls.OfType<cfItemBilling>().Select(x => x.Station));
-                Click(Find(clusters.Controls.OfType<cfItemBillingShowAll>().Single(), "lblShowAll"));
+                Click(Find<Control>(clusters.Controls.OfType<cfItemBillingShowAll>().Single(), "lblShowAll"));
                 Assert.Equal(2, clusters.Controls.OfType<cfItemBillingCluster>().Count());
                 Assert.Empty(stations.Controls);
 
                 // Closing the overview gives the designer its selection back.
-                ((Button)Find(overview, "btnDeleteCluster")).PerformClick();
-                Assert.True(Find(form, "panelMainDesigner").Visible);
+                ((Button)Find<Control>(overview, "btnDeleteCluster")).PerformClick();
+                Assert.True(Find<Control>(form, "panelMainDesigner").Visible);
                 Assert.Same(first, RAM_Globale.Instance.currentCluster);
                 Assert.Same(first.ls_Stations[1], RAM_Globale.Instance.currentStation);
             }

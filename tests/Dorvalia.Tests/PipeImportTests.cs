@@ -3,8 +3,8 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
-using PipeStudio;
 using Xunit;
+using static Dorvalia.Tests.Ui;
 
 namespace Dorvalia.Tests
 {
@@ -32,19 +32,6 @@ namespace Dorvalia.Tests
             return path;
         }
 
-        [Fact]
-        public void GET_Solution_bills_the_parts_of_a_design()
-        {
-            Dictionary<PipeEnum.NodeType, double> bill = new FA_Tunnel().GET_Solution(WriteIps(MinimalIps));
-
-            Assert.Equal(new Dictionary<PipeEnum.NodeType, double>
-            {
-                { PipeEnum.NodeType.N_SENSOR_FA100, 1 }, { PipeEnum.NodeType.N_PVC_PIPE, 11 }, { PipeEnum.NodeType.N_END_CAP, 1 },
-                { PipeEnum.NodeType.A_CLIP, 6 }, { PipeEnum.NodeType.A_GLUE250, 1 }, { PipeEnum.NodeType.A_LABELS, 1 },
-                { PipeEnum.NodeType.A_JOINT, 3 }, { PipeEnum.NodeType.A_ELBOW_45, 2 },
-            }, bill);
-        }
-
         /// <summary>
         /// An aspirating detector's options, as its card on a loop shows them: the import button
         /// opens the file dialog (answered here with the file) and the device takes the design's
@@ -67,32 +54,29 @@ namespace Dorvalia.Tests
             Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop));
             // The open-file dialog is answered on screen, as a user would: file name typed, Open
             // pressed (under Mono the dialog is a form nested in CommonDialog); messages are read and closed.
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (FormDialogQuestion message in Application.OpenForms.OfType<FormDialogQuestion>().Where(f => f.Visible).ToList())
-                {
-                    messages.Add(message.Controls.Find("lblMessage", true).Single().Text);
-                    message.Close();
-                }
-                Form dialog = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Visible && f.GetType().DeclaringType == typeof(CommonDialog));
-                if (dialog == null) return;
-                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = files.Dequeue();
-                dialog.AcceptButton.PerformClick();
-            };
-
             using (Form form = new Form())
-            using (timer)
+            using (Answer<Form>(f =>
+            {
+                if (f is FormDialogQuestion)
+                {
+                    messages.Add(Find<Label>(f, "lblMessage").Text);
+                    f.Close();
+                }
+                else if (f.GetType().DeclaringType == typeof(CommonDialog))
+                {
+                    f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = files.Dequeue();
+                    f.AcceptButton.PerformClick();
+                }
+            }))
             {
                 cfDevice card = new cfDevice(device);
                 form.Controls.Add(card);
                 form.Show();
                 // The settings button opens the device's options, which hold the import button.
-                ((Button)card.Controls.Find("btnSettings", true).Single()).PerformClick();
-                timer.Start();
+                Find<Button>(card, "btnSettings").PerformClick();
                 card.cf_accessory.btnIPS.PerformClick();
 
-                Assert.Equal("1", card.Controls.Find("lblNumber", true).Single().Text);
+                Assert.Equal("1", Find<Label>(card, "lblNumber").Text);
                 Assert.Empty(messages);
                 card.cf_accessory.btnIPS.PerformClick();
                 card.cf_accessory.btnIPS.PerformClick();

@@ -5,6 +5,7 @@ using DocumentFormat.OpenXml.Packaging;
 using GemBox.Spreadsheet;
 using Xunit;
 using static Dorvalia.fdEnum;
+using static Dorvalia.Tests.Ui;
 
 namespace Dorvalia.Tests
 {
@@ -69,14 +70,14 @@ namespace Dorvalia.Tests
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xls");
             try
             {
-                using (new ModalAnswer(DialogResult.OK))
+                using (Answer<Form>(f => f.DialogResult = DialogResult.OK))
                 using (FormLabelsManager form = new FormLabelsManager())
                 {
                     form.Show();
-                    DataGridViewRow row = ((DataGridView)form.Controls.Find("dgvLabels", true).Single()).Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "ED100");
+                    DataGridViewRow row = Find<DataGridView>(form, "dgvLabels").Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "ED100");
                     row.Cells[2].Value = "JK-ED100";
                     row.Cells[3].Value = "12.5";
-                    ((Button)form.Controls.Find("btnSubmit", true).Single()).PerformClick();
+                    Find<Button>(form, "btnSubmit").PerformClick();
                 }
                 fdFunction.CREATE_ComputoMetrico().Save(path);
             }

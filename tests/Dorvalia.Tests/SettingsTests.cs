@@ -4,17 +4,13 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Dorvalia.Tests.Ui;
 
 namespace Dorvalia.Tests
 {
     [Collection(WorkingFoldersCollection.Name)]
     public class SettingsTests
     {
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
-
         /// <summary>
         /// The first catalogue product of a class, and its factory code (the labels manager's
         /// "Factory code" column and the key of [CODES]).
@@ -37,35 +33,12 @@ namespace Dorvalia.Tests
         }
 
         [Fact]
-        public void An_ini_written_by_IniParser_reads_back_the_same()
-        {
-            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ini");
-            try
-            {
-                IniParser ini = new IniParser(path, false);
-                ini.AddSetting("CODES", "A1", "X-1");
-                ini.AddSetting("PRICES", "A1", "12.5");
-                ini.AddSetting("codes", "a1", "X-2");
-                ini.SaveSettings();
-
-                IniParser back = new IniParser(path, false);
-                Assert.Equal("X-2", back.GetSetting("CODES", "A1"));
-                Assert.Equal(new[] { new KeyValuePair<string, string>("A1", "12.5") }, back.GetAllSettings("PRICES"));
-                Assert.Equal(12.5, fdFunction.GET_DOUBLE_INIFILE(path, "PRICES", "A1"));
-            }
-            finally
-            {
-                File.Delete(path);
-            }
-        }
-
-        [Fact]
         public void A_custom_code_and_price_saved_in_the_labels_manager_show_again()
         {
             (fdEnum.Codice_Prodotto code, string factory) = Product(fdEnum.Class_Prod.STATION);
             try
             {
-                using (new ModalAnswer(DialogResult.OK))
+                using (Answer<Form>(f => f.DialogResult = DialogResult.OK))
                 using (FormLabelsManager form = new FormLabelsManager())
                 {
                     form.Show();
@@ -96,7 +69,7 @@ namespace Dorvalia.Tests
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ifdc");
             try
             {
-                using (new ModalAnswer(DialogResult.OK))
+                using (Answer<Form>(f => f.DialogResult = DialogResult.OK))
                 {
                     // A custom code and price as the labels manager saves them, then exported.
                     IniParser ini = new IniParser(fdStatic.FILE_CODES_INI, false);

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static Dorvalia.fdEnum;
+using static Dorvalia.Tests.Ui;
 
 namespace Dorvalia.Tests
 {
@@ -57,24 +58,6 @@ namespace Dorvalia.Tests
             Assert.Equal(Codice_Prodotto.ED100, device.i_code);
             Assert.Equal(3, device.i_number_stby);
             Assert.Equal(Codice_Prodotto.EB0010, Assert.Single(device.ls_accessories).i_code);
-        }
-
-        /// <summary>
-        /// Closes the message boxes the code under test opens, so a modal message does not stop
-        /// the test.
-        /// </summary>
-        private static Timer AnswerMessages()
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(x => x is FormDialogQuestion).ToList())
-                {
-                    form.Close();
-                }
-            };
-            timer.Start();
-            return timer;
         }
 
         [Fact]
@@ -138,7 +121,7 @@ namespace Dorvalia.Tests
             fdFunction.ExportSolutions(file, new List<FD_Solution> { solution });
             File.AppendAllText(file, "1,1,,3,,,,NOSUCHCODE,1" + Environment.NewLine);
             List<FD_Solution> read;
-            using (Timer answer = AnswerMessages())
+            using (Answer<FormDialogQuestion>(f => f.Close()))
             {
                 read = new CsvSolutionImporter().Import(file);
             }

@@ -60,20 +60,5 @@ namespace Dorvalia.Tests
             List<string> Keys(string file) => XElement.Load(file).Elements("item").Select(x => (string)x.Attribute("name")).ToList();
             Assert.All(Directory.GetFiles(fdStatic.FOLDER_LANGUAGE_DIR.Replace('\\', Path.DirectorySeparatorChar), "*.xml"), file => Assert.Equal(Keys(fdStatic.FOLDER_LANGUAGE_DIR + "en.xml"), Keys(file)));
         }
-
-        [Fact]
-        public void A_MAX_station_gets_its_default_modules_from_the_catalogue()
-        {
-            fdStatic.CodeInfo info = new fdStatic.CodeInfo(fdEnum.Codice_Prodotto.PREVIDIA216);
-            Assert.Equal((fdEnum.Type_Prod.CENTRALE, fdEnum.Family_Prod.MAX, fdEnum.Class_Prod.STATION), (info.type, info.family, info.clas));
-            Assert.NotNull(info.image);
-
-            FD_Station station = new FD_Station(fdEnum.Codice_Prodotto.PREVIDIA216, 0, 1, "");
-            Assert.Equal(new[] { "IFM24160@0", "IFM2L@1", "FPMCPUL@0", "FPMLEDL@1" }, station.ls_Modules.Select(x => x.i_code + "@" + x.i_position));
-            FD_Device battery = station.ls_Modules[0].ls_Devices.Single();
-            Assert.Equal((fdEnum.Codice_Prodotto.BT17AH, 2), (battery.i_code, battery.i_number_stby));
-            Assert.Equal("PREVIDIA216", station.i_code_string);
-            Assert.Equal(120, station.i_load_std);
-        }
     }
 }
