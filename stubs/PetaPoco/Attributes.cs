@@ -13,13 +13,13 @@ namespace PetaPoco
         public string Value { get; }
     }
 
-    /// <summary>Primary key column of a class; AutoIncrement keys are left out of INSERT and read back.</summary>
+    /// <summary>Primary key column of a class. The program's keys are its own Guids (AutoIncrement = false).</summary>
     [AttributeUsage(AttributeTargets.Class)]
     public class PrimaryKeyAttribute : Attribute
     {
         public PrimaryKeyAttribute(string primaryKey) { Value = primaryKey; }
         public string Value { get; }
-        public bool AutoIncrement { get; set; } = true;
+        public bool AutoIncrement { get; set; }
     }
 
     /// <summary>Column a property is stored in.</summary>

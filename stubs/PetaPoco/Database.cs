@@ -10,7 +10,6 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
-using PetaPoco.Core;
 using PetaPoco.Providers;
 
 namespace PetaPoco
@@ -51,20 +50,16 @@ namespace PetaPoco
     public class Database : IDatabase
     {
         internal static readonly Regex ParamRegex = new Regex(@"(?<![@\w])@(\d+)\b");
-        private static readonly Regex BareName = new Regex(@"^[\w\[\]""`.]+$");
         private static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 
         private readonly string _connectionString;
         private readonly SQLiteDatabaseProvider _provider;
-        private readonly ConventionMapper _mapper;
-        private readonly IInflector _inflector = new EnglishInflector();
         private readonly ConcurrentDictionary<Type, PocoMap> _maps = new ConcurrentDictionary<Type, PocoMap>();
 
-        internal Database(string connectionString, SQLiteDatabaseProvider provider, ConventionMapper mapper)
+        internal Database(string connectionString, SQLiteDatabaseProvider provider)
         {
             _connectionString = connectionString;
             _provider = provider;
-            _mapper = mapper;
         }
 
         public bool Exists<T>(object primaryKey)
@@ -78,18 +73,11 @@ namespace PetaPoco
         public object Insert(string tableName, object poco)
         {
             var map = Map(poco.GetType());
-            var cols = map.Columns.Where(c => !(map.AutoIncrement && c == map.Pk)).ToList();
+            var cols = map.Columns;
             string sql = $"INSERT INTO {Q(tableName)} ({string.Join(", ", cols.Select(c => Q(c.Name)))}) " +
                          $"VALUES ({string.Join(", ", cols.Select((c, i) => "@" + i))})";
-            var args = cols.Select(c => c.Get(poco)).ToArray();
-            if (map.AutoIncrement && map.Pk != null)
-            {
-                object id = Scalar(sql + "; SELECT last_insert_rowid();", args);
-                map.Pk.Set(poco, id);
-                return map.Pk.Property.GetValue(poco);
-            }
-            Execute(sql, args);
-            return map.Pk?.Property.GetValue(poco);
+            Execute(sql, cols.Select(c => c.Get(poco)).ToArray());
+            return PkValue(map, poco);
         }
 
         public int Update(object poco) => Update(poco, PkValue(Map(poco.GetType()), poco));
@@ -104,12 +92,12 @@ namespace PetaPoco
             return Execute(sql, args);
         }
 
+        // The program passes the object itself, never a bare key.
         public int Delete<T>(object pocoOrPrimaryKey)
         {
             if (pocoOrPrimaryKey == null) throw new ArgumentNullException(nameof(pocoOrPrimaryKey));
             var map = Map(typeof(T));
-            object pk = pocoOrPrimaryKey is T ? PkValue(map, pocoOrPrimaryKey) : pocoOrPrimaryKey;
-            return Execute($"DELETE FROM {Q(map.Table)} WHERE {Q(map.PkName)} = @0", pk);
+            return Execute($"DELETE FROM {Q(map.Table)} WHERE {Q(map.PkName)} = @0", PkValue(map, pocoOrPrimaryKey));
         }
 
         public IEnumerable<T> Query<T>(Sql sql) => Query<T>(sql.SQL, sql.Arguments);
@@ -118,12 +106,7 @@ namespace PetaPoco
         {
             var map = Map(typeof(T));
             string s = sql.Trim();
-            if (!s.StartsWith("SELECT", StringComparison.OrdinalIgnoreCase))
-            {
-                if (s.StartsWith("FROM", StringComparison.OrdinalIgnoreCase)) s = "SELECT * " + s;
-                else if (BareName.IsMatch(s)) s = "SELECT * FROM " + s;          // "FD_Solution": the whole table
-                else s = $"SELECT * FROM {Q(map.Table)} {s}";                     // "WHERE ...", "ORDER BY ..."
-            }
+            if (!s.StartsWith("SELECT", StringComparison.OrdinalIgnoreCase)) s = "SELECT * FROM " + s;   // "FD_Solution": the whole table
             var result = new List<T>();
             using (var con = Open())
             using (var cmd = Command(con, s, args))
@@ -147,8 +130,7 @@ namespace PetaPoco
 
         private static string Q(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
 
-        private static object PkValue(PocoMap map, object poco) =>
-            (map.Pk ?? throw new InvalidOperationException($"{poco.GetType().Name}: no property for primary key {map.PkName}")).Property.GetValue(poco);
+        private static object PkValue(PocoMap map, object poco) => map.Pk.Property.GetValue(poco);
 
         private SQLiteConnection Open()
         {
@@ -229,9 +211,8 @@ namespace PetaPoco
             var pk = (PrimaryKeyAttribute)Attribute.GetCustomAttribute(t, typeof(PrimaryKeyAttribute), true);
             var map = new PocoMap
             {
-                Table = table?.Value ?? _mapper.InflectTableName(_inflector, t.Name),
-                PkName = pk?.Value ?? "ID",
-                AutoIncrement = pk?.AutoIncrement ?? false,
+                Table = table.Value,
+                PkName = pk.Value,
             };
             // Most derived declaration first, so a property hidden with 'new' counts once.
             var seen = new HashSet<string>();
@@ -243,7 +224,7 @@ namespace PetaPoco
                     var col = (ColumnAttribute)Attribute.GetCustomAttribute(p, typeof(ColumnAttribute), true);
                     map.Columns.Add(new PocoColumn
                     {
-                        Name = col?.Name ?? _mapper.InflectColumnName(_inflector, p.Name),
+                        Name = col.Name,
                         Property = p,
                         Converter = (ValueConverterAttribute)Attribute.GetCustomAttribute(p, typeof(ValueConverterAttribute), true),
                     });
@@ -255,7 +236,6 @@ namespace PetaPoco
         private class PocoMap
         {
             public string Table, PkName;
-            public bool AutoIncrement;
             public PocoColumn Pk;
             public readonly List<PocoColumn> Columns = new List<PocoColumn>();
         }
