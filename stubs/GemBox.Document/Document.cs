@@ -391,27 +391,17 @@ namespace GemBox.Document.CustomMarkups
         internal ContentControlProperties(W.SdtProperties props) { this.props = props; }
 
         /// <summary>w:alias, or w:tag when there is no alias.</summary>
-        public string Title
-        {
-            get => props.GetFirstChild<W.SdtAlias>()?.Val?.Value ?? props.GetFirstChild<W.Tag>()?.Val?.Value;
-            set => Element.Part<W.SdtAlias>(props, true).Val = value;
-        }
+        public string Title => props.GetFirstChild<W.SdtAlias>()?.Val?.Value ?? props.GetFirstChild<W.Tag>()?.Val?.Value;
 
         /// <summary>Bounding box is Word's default look: setting it drops any other look (w15:appearance).</summary>
         public ContentControlDisplayMode DisplayMode
         {
-            get => ContentControlDisplayMode.BoundingBox;
             set { foreach (var look in props.ChildElements.Where(c => c.LocalName == "appearance").ToList()) look.Remove(); }
         }
 
         /// <summary>Whether the content is locked against editing (w:lock).</summary>
         public bool LockEditing
         {
-            get
-            {
-                var v = props.GetFirstChild<W.Lock>()?.Val;
-                return v != null && (v.Value == W.LockingValues.ContentLocked || v.Value == W.LockingValues.SdtContentLocked);
-            }
             set
             {
                 var lck = props.GetFirstChild<W.Lock>();

@@ -1,16 +1,19 @@
 // Replacement of the GemBox.Document library, written for this project from the program's own
 // calls, handing on to DocumentFormat.OpenXml. This file is a plain stand-in renderer, not a
 // layout engine: it writes the document's text (paragraphs as lines, table rows as their cells
-// joined by " | ") into a PDF with the standard Helvetica font, or prints the same pages.
+// joined by " | ") onto pages, and hands them on to PDFsharp (Save .pdf) or prints the same lines.
+// Under Mono PDFsharp needs a TrueType file: DejaVu Sans (Debian fonts-dejavu-core) or Arial.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
 using DocumentFormat.OpenXml;
+using PdfSharp.Drawing;
+using PdfSharp.Fonts;
+using PdfSharp.Pdf;
 using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace GemBox.Document
@@ -65,57 +68,24 @@ namespace GemBox.Document
             return sb.ToString();
         }
 
-        static IEnumerable<List<string>> Pages(List<string> lines)
-        {
-            for (int i = 0; i == 0 || i < lines.Count; i += LinesPerPage)
-                yield return lines.Skip(i).Take(LinesPerPage).ToList();
-        }
-
-        /// <summary>A minimal PDF 1.4: A4 pages, Helvetica 10 pt, WinAnsi text.</summary>
+        /// <summary>A4 pages of 10 pt sans-serif text, drawn by PDFsharp.</summary>
         internal static void WritePdf(string path, List<string> lines)
         {
-            var pages = Pages(lines).ToList();
-            var objects = new List<string>
+            PdfFonts.Register();
+            using (var doc = new PdfDocument())
             {
-                "<< /Type /Catalog /Pages 2 0 R >>",
-                "<< /Type /Pages /Kids [" + string.Join(" ", pages.Select((_, i) => (4 + 2 * i) + " 0 R")) + "] /Count " + pages.Count + " >>",
-                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
-            };
-            for (int i = 0; i < pages.Count; i++)
-            {
-                var content = new StringBuilder("BT /F1 10 Tf 13 TL 50 792 Td\n");
-                foreach (var line in pages[i]) content.Append('(').Append(Escape(line)).Append(") Tj T*\n");
-                content.Append("ET");
-                objects.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 3 0 R >> >> /Contents " + (5 + 2 * i) + " 0 R >>");
-                objects.Add("<< /Length " + content.Length + " >>\nstream\n" + content + "\nendstream");
+                doc.Options.NoCompression = true; // its netstandard build writes deflate data without the Adler-32 trailer (readers warn)
+                var font = new XFont(PdfFonts.Family, 10);
+                for (int i = 0; i == 0 || i < lines.Count; i += LinesPerPage)
+                {
+                    PdfPage page = doc.AddPage();
+                    page.Width = XUnit.FromPoint(595); page.Height = XUnit.FromPoint(842);
+                    using (XGraphics g = XGraphics.FromPdfPage(page))
+                        for (int l = i; l < i + LinesPerPage && l < lines.Count; l++)
+                            g.DrawString(lines[l], font, XBrushes.Black, 50, 50 + 13 * (l - i));
+                }
+                doc.Save(path);
             }
-            var pdf = new StringBuilder("%PDF-1.4\n");
-            var offsets = new List<int>();
-            for (int i = 0; i < objects.Count; i++)
-            {
-                offsets.Add(pdf.Length);
-                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
-            }
-            int xref = pdf.Length;
-            pdf.Append("xref\n0 ").Append(objects.Count + 1).Append("\n0000000000 65535 f \n");
-            foreach (var o in offsets) pdf.Append(o.ToString("D10", CultureInfo.InvariantCulture)).Append(" 00000 n \n");
-            pdf.Append("trailer\n<< /Size ").Append(objects.Count + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
-            // Every character is one byte (see Escape), so string offsets are byte offsets.
-            File.WriteAllBytes(path, pdf.ToString().Select(c => (byte)c).ToArray());
-        }
-
-        static string Escape(string s)
-        {
-            var sb = new StringBuilder();
-            foreach (var c in s)
-            {
-                if (c == '(' || c == ')' || c == '\\') sb.Append('\\').Append(c);
-                else if (c == '\u20AC') sb.Append('\u0080');
-                else if (c == '\t') sb.Append(' ');
-                else if (c < 32 || c > 255 || (c >= 127 && c < 160)) sb.Append('?');
-                else sb.Append(c);
-            }
-            return sb.ToString();
         }
 
         internal static void Print(string printerName, List<string> lines)
@@ -138,5 +108,29 @@ namespace GemBox.Document
                 doc.Print();
             }
         }
+    }
+
+    /// <summary>Font file for PDFsharp, which finds no system fonts under Mono: every family maps to
+    /// DejaVu Sans (Linux) or Arial (Windows). Set as the font resolver unless one is set already (the
+    /// spreadsheet replacement's, which maps every family too): PDFsharp allows no change once a font was used.</summary>
+    sealed class PdfFonts : IFontResolver
+    {
+        internal const string Family = "Arial";
+        static readonly string[] Candidates =
+        {
+            "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf",
+            "/usr/share/fonts/truetype/liberation/LiberationSans-Regular.ttf",
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "arial.ttf"),
+        };
+
+        internal static void Register()
+        {
+            if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = new PdfFonts();
+        }
+
+        public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic) => new FontResolverInfo("GemBoxDocSans", bold, italic);
+
+        public byte[] GetFont(string faceName) => File.ReadAllBytes(Candidates.FirstOrDefault(File.Exists)
+            ?? throw new FileNotFoundException("No TrueType font for the PDF (install fonts-dejavu-core)."));
     }
 }

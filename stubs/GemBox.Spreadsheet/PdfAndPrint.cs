@@ -122,8 +122,8 @@ namespace GemBox.Spreadsheet
     }
 
     /// <summary>Font files for PDFsharp, which finds no system fonts under Mono: every family maps to
-    /// DejaVu Sans (Linux) or Arial (Windows). Set as the font resolver, or as the fallback resolver
-    /// when another part of the program has already set one.</summary>
+    /// DejaVu Sans (Linux) or Arial (Windows). Set as the font resolver unless one is set already (the
+    /// Word replacement's, which maps every family too): PDFsharp allows no change once a font was used.</summary>
     sealed class PdfFonts : IFontResolver
     {
         internal const string Family = "Arial";
@@ -144,7 +144,6 @@ namespace GemBox.Spreadsheet
                 if (registered) return;
                 var resolver = new PdfFonts();
                 if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = resolver;
-                else if (GlobalFontSettings.FallbackFontResolver == null) GlobalFontSettings.FallbackFontResolver = resolver;
                 registered = true;
             }
         }
