@@ -1,14 +1,14 @@
 // Replacement of the GemBox.Spreadsheet library, written for this project from the program's
 // calls (fdFunction.cs CodesCheck, fdFunction.4.cs CREATE_ComputoMetrico, CsvSolutionImporter.cs,
 // ucReports.cs). It declares only the members the program uses and hands the workbook work on to
-// NPOI (HSSF for .xls, XSSF for .xlsx). Rows and cells are views by position over the NPOI sheet;
-// CSV files are parsed here into a sheet. PDF and print: see PdfAndPrint.cs.
+// NPOI (HSSF for .xls, XSSF for .xlsx) and CSV reading to CsvHelper. Rows and cells are views by
+// position over the NPOI sheet. PDF and print: see PdfAndPrint.cs.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
+using CsvHelper;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
@@ -22,17 +22,16 @@ namespace GemBox.Spreadsheet
         public static void SetLicense(string key) { } // nothing to license
     }
 
-    public enum CsvType { CommaDelimited, Delimited }
+    public enum CsvType { CommaDelimited }
 
     public sealed class CsvLoadOptions
     {
-        public CsvLoadOptions(CsvType type) { Type = type; }
-        public CsvType Type { get; }
+        public CsvLoadOptions(CsvType type) { } // comma-delimited is the only type
     }
 
     public sealed class PdfSaveOptions
     {
-        public int ImageDpi { get; set; } = 96; // kept for the caller; the text renderer draws no images
+        public int ImageDpi { set { } } // set by the caller; the text renderer draws no images
     }
 
     public sealed partial class ExcelFile
@@ -47,64 +46,29 @@ namespace GemBox.Spreadsheet
 
         public static ExcelFile Load(string path)
         {
-            if (Path.GetExtension(path).Equals(".csv", StringComparison.OrdinalIgnoreCase))
-                return Load(path, new CsvLoadOptions(CsvType.CommaDelimited));
             using var fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             return new ExcelFile(WorkbookFactory.Create(fs));
         }
 
-        /// <summary>CSV text (quoted fields, doubled quotes, line breaks inside quotes) into one sheet of
-        /// text cells; record n is row n, an empty record leaves its row unallocated.</summary>
+        /// <summary>CSV (quoted fields, doubled quotes, line breaks inside quotes) into one sheet of text
+        /// cells: the record that starts on line n is row n - 1; empty lines leave their rows unallocated.</summary>
         public static ExcelFile Load(string path, CsvLoadOptions options)
         {
-            string text = File.ReadAllText(path, Encoding.UTF8);
-            char sep = ',';
-            if (options?.Type == CsvType.Delimited)
-            {
-                string first = text.Split('\n')[0];
-                sep = new[] { ',', ';', '\t', '|' }.OrderByDescending(c => first.Count(x => x == c)).First();
-            }
             var file = new ExcelFile();
-            ISheet sheet = file.Book.CreateSheet(Path.GetFileNameWithoutExtension(path) is { Length: > 0 and <= 31 } n
-                ? WorkbookUtil.CreateSafeSheetName(n) : "Sheet1");
-            var fields = new List<string>();
-            var field = new StringBuilder();
-            int rowIndex = 0; bool quoted = false, any = false;
-            void EndField() { fields.Add(field.ToString()); field.Clear(); }
-            void EndRecord()
+            ISheet sheet = file.Book.CreateSheet();
+            using var csv = CsvReader.FromFile(path, new CsvReaderOptions { HasHeader = false, Separator = ',', TrackLineNumbers = true });
+            while (csv.Read())
             {
-                EndField();
-                if (fields.Count > 1 || fields[0].Length > 0 || any)
-                {
-                    IRow row = sheet.CreateRow(rowIndex);
-                    for (int i = 0; i < fields.Count; i++) row.CreateCell(i).SetCellValue(fields[i]);
-                }
-                fields.Clear(); rowIndex++; any = false;
+                IRow row = sheet.CreateRow((int)csv.LineNumber - 1);
+                for (int i = 0; i < csv.FieldCount; i++) row.CreateCell(i).SetCellValue(csv.GetString(i));
             }
-            for (int i = 0; i < text.Length; i++)
-            {
-                char c = text[i];
-                if (quoted)
-                {
-                    if (c != '"') field.Append(c);
-                    else if (i + 1 < text.Length && text[i + 1] == '"') { field.Append('"'); i++; }
-                    else quoted = false;
-                }
-                else if (c == '"') { quoted = true; any = true; }
-                else if (c == sep) EndField();
-                else if (c == '\r') { if (i + 1 < text.Length && text[i + 1] == '\n') i++; EndRecord(); }
-                else if (c == '\n') EndRecord();
-                else if (c != '\uFEFF' || i > 0) field.Append(c);
-            }
-            if (field.Length > 0 || fields.Count > 0 || any) EndRecord();
             return file;
         }
 
-        /// <summary>Saves by extension: .xls for an .xls workbook, .xlsx for a new or .xlsx one, .pdf (text renderer).</summary>
+        /// <summary>Saves by extension: .xls for an .xls workbook, .xlsx for a new or .xlsx one.</summary>
         public void Save(string path)
         {
             string ext = Path.GetExtension(path).ToLowerInvariant();
-            if (ext == ".pdf") { Save(path, new PdfSaveOptions()); return; }
             if (ext != (Book is HSSFWorkbook ? ".xls" : ".xlsx")) throw new NotSupportedException("Unsupported file format: " + ext);
             for (int i = 0; i < Book.NumberOfSheets; i++) Book.GetSheetAt(i).ForceFormulaRecalculation = true;
             using var fs = new FileStream(path, FileMode.Create, FileAccess.Write);
@@ -190,16 +154,8 @@ namespace GemBox.Spreadsheet
         internal ExcelPrintOptions(ISheet sheet) { this.sheet = sheet; }
 
         // 0 means "as many pages as needed", as in Excel's Fit to ... pages.
-        public int FitWorksheetWidthToPages
-        {
-            get => sheet.FitToPage ? sheet.PrintSetup.FitWidth : 0;
-            set { sheet.FitToPage = true; sheet.PrintSetup.FitWidth = (short)value; }
-        }
-        public int FitWorksheetHeightToPages
-        {
-            get => sheet.FitToPage ? sheet.PrintSetup.FitHeight : 0;
-            set { sheet.FitToPage = true; sheet.PrintSetup.FitHeight = (short)value; }
-        }
+        public int FitWorksheetWidthToPages { set { sheet.FitToPage = true; sheet.PrintSetup.FitWidth = (short)value; } }
+        public int FitWorksheetHeightToPages { set { sheet.FitToPage = true; sheet.PrintSetup.FitHeight = (short)value; } }
     }
 
     /// <summary>Rows by position: Rows[i] is whatever row stands at index i; enumeration walks the
@@ -209,7 +165,6 @@ namespace GemBox.Spreadsheet
         readonly ExcelWorksheet ws;
         internal ExcelRowCollection(ExcelWorksheet ws) { this.ws = ws; }
 
-        public int Count => ws.Sheet.PhysicalNumberOfRows == 0 ? 0 : ws.Sheet.LastRowNum + 1;
         public ExcelRow this[int index] => new ExcelRow(ws, index);
 
         /// <summary>Shifts the rows from index down by one and puts a copy of source (values, formulas,
@@ -395,7 +350,7 @@ namespace GemBox.Spreadsheet
 
     public readonly struct SpreadsheetColor
     {
-        public SpreadsheetColor(byte r, byte g, byte b) { R = r; G = g; B = b; }
+        SpreadsheetColor(byte r, byte g, byte b) { R = r; G = g; B = b; }
         public byte R { get; }
         public byte G { get; }
         public byte B { get; }
