@@ -7,12 +7,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.IO;
 using System.Linq;
 using System.Text;
 using DocumentFormat.OpenXml;
 using PdfSharp.Drawing;
-using PdfSharp.Fonts;
 using PdfSharp.Pdf;
 using W = DocumentFormat.OpenXml.Wordprocessing;
 
@@ -108,29 +106,5 @@ namespace GemBox.Document
                 doc.Print();
             }
         }
-    }
-
-    /// <summary>Font file for PDFsharp, which finds no system fonts under Mono: every family maps to
-    /// DejaVu Sans (Linux) or Arial (Windows). Set as the font resolver unless one is set already (the
-    /// spreadsheet replacement's, which maps every family too): PDFsharp allows no change once a font was used.</summary>
-    sealed class PdfFonts : IFontResolver
-    {
-        internal const string Family = "Arial";
-        static readonly string[] Candidates =
-        {
-            "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf",
-            "/usr/share/fonts/truetype/liberation/LiberationSans-Regular.ttf",
-            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "arial.ttf"),
-        };
-
-        internal static void Register()
-        {
-            if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = new PdfFonts();
-        }
-
-        public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic) => new FontResolverInfo("GemBoxDocSans", bold, italic);
-
-        public byte[] GetFont(string faceName) => File.ReadAllBytes(Candidates.FirstOrDefault(File.Exists)
-            ?? throw new FileNotFoundException("No TrueType font for the PDF (install fonts-dejavu-core)."));
     }
 }

@@ -7,11 +7,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.IO;
 using System.Linq;
 using NPOI.SS.UserModel;
 using PdfSharp.Drawing;
-using PdfSharp.Fonts;
 using PdfSharp.Pdf;
 
 namespace GemBox.Spreadsheet
@@ -118,46 +116,6 @@ namespace GemBox.Spreadsheet
                 e.HasMorePages = next < pages.Count;
             };
             pd.Print();
-        }
-    }
-
-    /// <summary>Font files for PDFsharp, which finds no system fonts under Mono: every family maps to
-    /// DejaVu Sans (Linux) or Arial (Windows). Set as the font resolver unless one is set already (the
-    /// Word replacement's, which maps every family too): PDFsharp allows no change once a font was used.</summary>
-    sealed class PdfFonts : IFontResolver
-    {
-        internal const string Family = "Arial";
-        static readonly string[][] Candidates =
-        {
-            new[] { "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf", "/usr/share/fonts/truetype/dejavu/DejaVuSans-Bold.ttf" },
-            new[] { "/usr/share/fonts/truetype/liberation/LiberationSans-Regular.ttf", "/usr/share/fonts/truetype/liberation/LiberationSans-Bold.ttf" },
-            new[] { Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "arial.ttf"),
-                    Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "arialbd.ttf") },
-        };
-        static readonly object gate = new();
-        static bool registered;
-
-        internal static void Register()
-        {
-            lock (gate)
-            {
-                if (registered) return;
-                var resolver = new PdfFonts();
-                if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = resolver;
-                registered = true;
-            }
-        }
-
-        public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic)
-            => new FontResolverInfo(bold ? "GemBoxSheetSans-Bold" : "GemBoxSheetSans", false, italic);
-
-        public byte[] GetFont(string faceName)
-        {
-            int style = faceName.EndsWith("-Bold") ? 1 : 0;
-            foreach (string[] pair in Candidates)
-                if (File.Exists(pair[style])) return File.ReadAllBytes(pair[style]);
-                else if (File.Exists(pair[0])) return File.ReadAllBytes(pair[0]);
-            throw new FileNotFoundException("No TrueType font for the PDF (install fonts-dejavu-core).");
         }
     }
 }
