@@ -29,6 +29,7 @@ namespace PipeStudio
             try
             {
                 billingItems = new Dictionary<PipeEnum.NodeType, double>();
+                RAM_Globale.Instance.Solution = new R_Solution();
                 if (PipeFunction.ImportSolution(path, true)) RiempiBillingItems();
                 return billingItems;
             }

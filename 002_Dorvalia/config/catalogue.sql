@@ -1169,6 +1169,7 @@ INSERT INTO DB_StringDynamic (code_Product, language, type, text) SELECT column1
 ('WSB1021', 'Wireless detector base'),
 ('LID200ALR', 'Wireless light indicator, red'),
 ('LID200ALW', 'Wireless light indicator, white'));
+INSERT INTO DB_StringDynamic (code_Product, language, type, text) SELECT code_Product, l.column1, type, text FROM DB_StringDynamic, (VALUES ('IT'), ('ES'), ('PR'), ('FR'), ('DE'), ('CS'), ('NL')) AS l WHERE language = 'EN';
 
 INSERT INTO DB_DefaultModule (station_code, module_code, position) VALUES
 ('PREVIDIA216', 'IFM24160', 0),

@@ -191,13 +191,15 @@ namespace Dorvalia
         {
             try
             {
-                // Clearing the radio buttons fires CheckedChanged, and with no option checked that
-                // shows every row again. Search then runs over the full list instead of a filtered
-                // one.
+                // Clearing the radio buttons fires CheckedChanged only when one was checked, so
+                // every row is shown again here. Search then runs over the full list instead of a
+                // filtered one.
                 rbAll.Checked = false;
                 rbPanels.Checked = false;
                 rbModules.Checked = false;
                 rbDevices.Checked = false;
+                foreach (DataGridViewRow r in dgvLabels.Rows)
+                { r.Visible = true; }
                 dgvLabels.CurrentCell = dgvLabels.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells[1].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()) || r.Cells[2].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()))?.Cells[1];
 
                 foreach (DataGridViewRow r in dgvLabels.Rows)

@@ -453,6 +453,7 @@ namespace Dorvalia
                     this.txtUpdateResult.Text = "_UpdateMe has been successfully updated";
                     this.Text = "_Settings";
                     this.lblSetCode.Text = "_Labels Manager";
+                    this.btnChangelog.Text = "_Changelog";
                     FormToStruct();
                     this.designerControl.lblCluster.Text = fdFunction.GET_String("_Cluster:");
                     this.designerControl.lblStation.Text = fdFunction.GET_String("_Station:");

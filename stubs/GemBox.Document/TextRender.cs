@@ -38,6 +38,7 @@ namespace GemBox.Document
                 }
                 lines.Add(rest);
             }
+            while (lines.Count > 0 && lines[lines.Count - 1].Length == 0) lines.RemoveAt(lines.Count - 1);
             return lines;
         }
 

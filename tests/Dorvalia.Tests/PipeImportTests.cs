@@ -35,8 +35,8 @@ namespace Dorvalia.Tests
         /// <summary>
         /// An aspirating detector's options, as its card on a loop shows them: the import button
         /// opens the file dialog (answered here with the file) and the device takes the design's
-        /// parts as accessories and its detector count as its own. A file that holds no design, or
-        /// two, gives its message and leaves the device as it was.
+        /// parts as accessories and its detector count as its own. A file that holds no design (a zip
+        /// without one, or no zip), or two, gives its message and leaves the device as it was.
         /// </summary>
         [Fact]
         public void Import_into_an_aspirating_detector_gives_it_the_parts_of_the_design()
@@ -47,7 +47,10 @@ namespace Dorvalia.Tests
             using (ZipArchive zip = ZipFile.Open(two, ZipArchiveMode.Update))
             using (StreamWriter writer = new StreamWriter(zip.CreateEntry("Other/Other.ips").Open()))
                 writer.Write(MinimalIps);
-            Queue<string> files = new Queue<string>(new[] { WriteIps(MinimalIps), wrong, two });
+            string readme = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ips");
+            using (ZipArchive zip = ZipFile.Open(readme, ZipArchiveMode.Create))
+                zip.CreateEntry("readme.txt");
+            Queue<string> files = new Queue<string>(new[] { WriteIps(MinimalIps), readme, wrong, two });
             List<string> messages = new List<string>();
             FD_Device device = new FD_Device(fdEnum.Codice_Prodotto.FA100, 2, 0, 2);
             // Mono's file dialog opens on the desktop folder and stops on a message when it is missing.
@@ -80,8 +83,9 @@ namespace Dorvalia.Tests
                 Assert.Empty(messages);
                 card.cf_accessory.btnIPS.PerformClick();
                 card.cf_accessory.btnIPS.PerformClick();
+                card.cf_accessory.btnIPS.PerformClick();
             }
-            Assert.Equal(new[] { "The file contains no data to import", "The file contains more than one solution" }, messages);
+            Assert.Equal(new[] { "The file contains no data to import", "The file contains no data to import", "The file contains more than one solution" }, messages);
             Assert.Equal((1, 1.0), (device.i_number_stby, device.i_opt1));
             Assert.Equal(new[] { "FA_CLIP 6", "FA_ELBOW_45 2", "FA_END_CAP 1", "FA_GLUE250 1", "FA_JOINT 3", "FA_LABELS 1", "FA_PVC_PIPE 11" },
                 device.ls_accessories.Select(a => a.i_code + " " + a.i_number_stby).OrderBy(x => x, System.StringComparer.Ordinal));

@@ -54,6 +54,14 @@ namespace Dorvalia.Tests
                     form.Show();
                     DataGridViewRow row = Find<DataGridView>(form, "dgvLabels").Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == code.ToString());
                     Assert.Equal((factory, "JK-CUSTOM", "12.5"), (row.Cells[1].Value.ToString(), row.Cells[2].Value.ToString(), row.Cells[3].Value.ToString()));
+
+                    // Searches in a row: each shows just the rows whose code holds the text.
+                    foreach ((string text, string[] shown) in new[] { ("ED200", new[] { "ED200", "ED200B" }), ("IFM2L", new[] { "IFM2L" }), ("ED200", new[] { "ED200", "ED200B" }) })
+                    {
+                        Find<TextBox>(form, "tbFind").Text = text;
+                        Find<Button>(form, "btnSearch").PerformClick();
+                        Assert.Equal(shown, Find<DataGridView>(form, "dgvLabels").Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Cells[1].Value.ToString()));
+                    }
                 }
             }
             finally
