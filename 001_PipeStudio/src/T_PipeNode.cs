@@ -176,8 +176,8 @@ namespace PipeStudio
                                 out_position[1] = position + new Point3D(-0.05, 0.000, 0.55);
                                 break;
                             case PipeEnum.Directions.WEST:
-                                out_position[0] = position + new Point3D(0.000, 0.05, 0.55);
-                                out_position[1] = position + new Point3D(0.000, -0.05, 0.55);
+                                out_position[0] = position + new Point3D(0.000, -0.05, 0.55);
+                                out_position[1] = position + new Point3D(0.000, 0.05, 0.55);
                                 break;
                             case PipeEnum.Directions.NORTH:
                                 out_position[0] = position + new Point3D(-0.05, 0.000, 0.55);
