@@ -119,9 +119,10 @@ namespace PipeStudio
                     T_Pipe elb_child = (T_Pipe)node.next[0];
 
                     T_FittingT new_fitting = new T_FittingT(old_elbow.position, PipeEnum.NodeType.N_FITTING_T);
-                    // The new fitting always goes into the parent's outlet 0. The index found
-                    // above is not used here.
-                    node_parent.next[0] = new_fitting;
+                    // The new fitting takes the elbow's place, in the parent's outlet found above
+                    // or in its exhaust link.
+                    if (index >= 0) node_parent.next[index] = new_fitting;
+                    else (node_parent as T_SensorMachine).exhaust = new_fitting;
                     new_fitting.next[0] = elb_child;
                     // Moves the whole child subtree by the same offset, so its start lands on the
                     // fitting's first outlet.
@@ -398,7 +399,7 @@ namespace PipeStudio
             {
                 T_PipeNode n = to;
                 if (n == null) return 0;
-                while (GET_Parent_Node(n.ID) != null || n != from)
+                while (n != from)
                 {
                     l += n.GET_NODE_LENGTH(0);
                     n = GET_Parent_Node(n.ID);
@@ -422,7 +423,7 @@ namespace PipeStudio
             {
                 if (to == null) to = root;
                 T_PipeNode n = to;
-                while (GET_Parent_Node(n.ID) != null || n != from)
+                while (n != from)
                 {
                     double l = n.GET_NODE_LENGTH(0);
                     if (n.r_velocita != -1 && l > 0 && n.r_velocita > 0) { t += (l / n.r_velocita); }
@@ -480,9 +481,8 @@ namespace PipeStudio
                     // its outlets leads to a flex pipe.
                     if (RAM_Globale.Instance.i_flex_cheat)
                     {
-                        // Assumes every next[] slot is filled. A null outlet on a fitting makes
-                        // x.TYPE throw, and the exception is logged.
-                        if (n.TYPE == PipeEnum.NodeType.N_END_CAP || (n is T_Fitting && n.next.ToList().Find((x) => { return x.TYPE == PipeEnum.NodeType.N_FLEX_PIPE; }) == null))
+                        // Unused (null) outlets on a fitting are skipped.
+                        if (n.TYPE == PipeEnum.NodeType.N_END_CAP || (n is T_Fitting && n.next.ToList().Find((x) => { return x != null && x.TYPE == PipeEnum.NodeType.N_FLEX_PIPE; }) == null))
                         { list_endline.Add(n); }
                     }
                     else
@@ -516,7 +516,7 @@ namespace PipeStudio
                     while (parent_from != null && parent_from.TYPE != PipeEnum.NodeType.N_UNDEFINED &&
                         parent_from.TYPE != PipeEnum.NodeType.N_SENSOR_FA100 &&
                         (!(parent_from is T_Fitting) ||
-                        parent_from.next.ToList().Find(x => { return x.TYPE == PipeEnum.NodeType.N_FLEX_PIPE; }) != null))
+                        parent_from.next.ToList().Find(x => { return x != null && x.TYPE == PipeEnum.NodeType.N_FLEX_PIPE; }) != null))
                     {
                         list_singleline.Add(parent_from);
                         parent_from = GET_Parent_Node(parent_from.ID);
