@@ -266,6 +266,7 @@ namespace Dorvalia
                     }
                 }
 
+                updatedDataTable.AcceptChanges();
                 // Remove invalid accessory devices assigned to the base unit.
                 for (int i = 1; i < updatedDataTable.Rows.Count; i++)
                 {
@@ -274,7 +275,7 @@ namespace Dorvalia
 
                     if (currentRow[PRODUCT_TYPE].ToString() == fdEnum.Type_Prod.ACCESSORY.ToString() &&
                         fdStatic.DicLs_Device[fdEnum.Family_Prod.OBB_BASE].Contains((fdEnum.Codice_Prodotto)Enum.Parse(typeof(fdEnum.Codice_Prodotto), currentRow[PRODUCT_CODE].ToString())) &&
-                        previousRow[PRODUCT_TYPE].ToString() != fdEnum.Type_Prod.LD_DET.ToString())
+                        (previousRow.RowState == DataRowState.Deleted || previousRow[PRODUCT_TYPE].ToString() != fdEnum.Type_Prod.LD_DET.ToString()))
                     {
                         SET_DiscardData(currentRow, 9);
                         // Delete only marks the row, so indexes stay stable during the loop;
@@ -333,7 +334,7 @@ namespace Dorvalia
             catch (Exception ex)
             {
                 NLog.LogManager.GetCurrentClassLogger().Error(ex, "Error while building FD_Solution.");
-                return new FD_Solution();
+                throw;
             }
         }
 
@@ -351,9 +352,11 @@ namespace Dorvalia
                 // The number of clusters is the highest cluster number, not the count of distinct
                 // ones: clusters 1 and 3 give three empty clusters, with number 2 left without
                 // stations.
-                object maxCluster = validData.Compute("MAX(Cluster)", string.Empty);
-                // An empty table, or no cluster values at all, yields DBNull and no clusters.
-                if (maxCluster is DBNull)
+                object maxCluster = validData.AsEnumerable()
+                    .Select(r => int.TryParse(r[CLUSTER].ToString(), out int c) ? (int?)c : null)
+                    .Max();
+                // An empty table, or no cluster values at all, yields null and no clusters.
+                if (maxCluster == null)
                     return clusters;
 
                 int numberOfClusters = Convert.ToInt32(maxCluster);
@@ -569,7 +572,17 @@ namespace Dorvalia
                     Enum.TryParse(RigaCorrente[PRODUCT_CODE].ToString(), out fdEnum.Codice_Prodotto codiceProdotto);
                     // Even loop positions set 1 for the device's third argument and odd positions
                     // set 0.
-                    DispositivoCorrente = new FD_Device(codiceProdotto, int.Parse(RigaCorrente[QUANTITY].ToString()), int.Parse(RigaCorrente[POSITION_LOOP].ToString()) % 2 == 0 ? 1 : 0, 1);
+                    try
+                    {
+                        DispositivoCorrente = new FD_Device(codiceProdotto, int.Parse(RigaCorrente[QUANTITY].ToString()), int.Parse(RigaCorrente[POSITION_LOOP].ToString()) % 2 == 0 ? 1 : 0, 1);
+                    }
+                    catch (Exception ex)
+                    {
+                        SET_DiscardData(RigaCorrente, 0);
+                        DispositiviCentrale.Remove(RigaCorrente);
+                        NLog.LogManager.GetCurrentClassLogger().Info(ex, "Error in SET_DeviceToIFM2L while reading a device row.");
+                        continue;
+                    }
 
                     if (DispositivoCorrente.i_type == fdEnum.Type_Prod.ACCESSORY)
                     {
@@ -790,6 +803,11 @@ namespace Dorvalia
                         RigaLDPrecedente = RigaCorrente;
                     }
                 }
+                if (DispositivoPrecedente != null && !modulo.ls_Devices.Any(x => ReferenceEquals(x, DispositivoPrecedente)))
+                {
+                    modulo.ls_Devices.Add(DispositivoPrecedente);
+                    DispositiviCentrale.Remove(RigaLDPrecedente);
+                }
             }
             catch (Exception ex)
             {
@@ -803,27 +821,35 @@ namespace Dorvalia
             {
                 foreach (var RigaCorrente in dispositivi)
                 {
-                    Enum.TryParse(RigaCorrente[PRODUCT_CODE].ToString(), out fdEnum.Codice_Prodotto codiceProdotto);
-                    var DispositivoCorrente = new FD_Device(codiceProdotto, int.Parse(RigaCorrente[QUANTITY].ToString()), int.Parse(RigaCorrente[POSITION_LOOP].ToString()) % 2 == 0 ? 1 : 0, 1);
-
-                    // Assegna indice paramterico se disponibile campo potenza altoparlante
-                    if (DispositivoCorrente.i_family == fdEnum.Family_Prod.SPIDEVICE && !string.IsNullOrEmpty(RigaCorrente[POWER].ToString()))
+                    try
                     {
-                        double[] poweriLis = fdStatic.DicInt_SpeakerPwr[DispositivoCorrente.i_code];
-                        for (int i = 0; i < poweriLis.Length; i++)
+                        Enum.TryParse(RigaCorrente[PRODUCT_CODE].ToString(), out fdEnum.Codice_Prodotto codiceProdotto);
+                        var DispositivoCorrente = new FD_Device(codiceProdotto, int.Parse(RigaCorrente[QUANTITY].ToString()), int.Parse(RigaCorrente[POSITION_LOOP].ToString()) % 2 == 0 ? 1 : 0, 1);
+
+                        // Assegna indice paramterico se disponibile campo potenza altoparlante
+                        if (DispositivoCorrente.i_family == fdEnum.Family_Prod.SPIDEVICE && !string.IsNullOrEmpty(RigaCorrente[POWER].ToString()))
                         {
-                            // Power is matched exactly against the speaker's table; the index
-                            // stays unchanged when no entry matches, and a code missing from
-                            // DicInt_SpeakerPwr throws and stops the rest of the list.
-                            double power = Convert.ToDouble(RigaCorrente[POWER].ToString());
-                            if (poweriLis[i] == power)
+                            double[] poweriLis = fdStatic.DicInt_SpeakerPwr[DispositivoCorrente.i_code];
+                            for (int i = 0; i < poweriLis.Length; i++)
                             {
-                                DispositivoCorrente.i_load_index = i;
-                                break;
+                                // Power is matched exactly against the speaker's table; the index
+                                // stays unchanged when no entry matches, and a code missing from
+                                // DicInt_SpeakerPwr throws and the row is discarded.
+                                double power = Convert.ToDouble(RigaCorrente[POWER].ToString());
+                                if (poweriLis[i] == power)
+                                {
+                                    DispositivoCorrente.i_load_index = i;
+                                    break;
+                                }
                             }
                         }
+                        modulo.ls_Devices.Add(DispositivoCorrente);
                     }
-                    modulo.ls_Devices.Add(DispositivoCorrente);
+                    catch (Exception ex)
+                    {
+                        SET_DiscardData(RigaCorrente, 0);
+                        NLog.LogManager.GetCurrentClassLogger().Info(ex, "Error in SET_DeviceToIFAM_AMP_FFT while reading a device row.");
+                    }
 
                     DispositiviCentrale.Remove(RigaCorrente);
                 }
@@ -847,7 +873,17 @@ namespace Dorvalia
                 {
                     bool CorenteIsLast = RigaCorrente == RigaLDCorrente;
                     Enum.TryParse(RigaCorrente[PRODUCT_CODE].ToString(), out fdEnum.Codice_Prodotto codiceProdotto);
-                    DispositivoCorrente = new FD_Device(codiceProdotto, int.Parse(RigaCorrente[QUANTITY].ToString()), int.Parse(RigaCorrente[POSITION_LOOP].ToString()) % 2 == 0 ? 1 : 0, 1);
+                    try
+                    {
+                        DispositivoCorrente = new FD_Device(codiceProdotto, int.Parse(RigaCorrente[QUANTITY].ToString()), int.Parse(RigaCorrente[POSITION_LOOP].ToString()) % 2 == 0 ? 1 : 0, 1);
+                    }
+                    catch (Exception ex)
+                    {
+                        SET_DiscardData(RigaCorrente, 0);
+                        DispositiviCentrale.Remove(RigaCorrente);
+                        NLog.LogManager.GetCurrentClassLogger().Info(ex, "Error in SET_DeviceToIFAMEVAC while reading a device row.");
+                        continue;
+                    }
 
                     if (DispositivoCorrente.i_type == fdEnum.Type_Prod.ACCESSORY)
                     {
@@ -930,6 +966,11 @@ namespace Dorvalia
                         RigaLDPrecedente = RigaCorrente;
                     }
 
+                }
+                if (DispositivoPrecedente != null && !modulo.ls_Devices.Any(x => ReferenceEquals(x, DispositivoPrecedente)))
+                {
+                    modulo.ls_Devices.Add(DispositivoPrecedente);
+                    DispositiviCentrale.Remove(RigaLDPrecedente);
                 }
             }
             catch (Exception ex)
