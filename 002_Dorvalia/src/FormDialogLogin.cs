@@ -185,8 +185,8 @@ namespace Dorvalia
                 }
                 if (e.KeyChar == Keys.Return.GetHashCode())
                 {
-                    // Enter always runs the sign-in path, whatever the button Tag currently holds.
-                    SET_Log("LOGIN");
+                    // Enter runs the path chosen by the button Tag, as a click would.
+                    SET_Log(btnLogin.Tag.ToString());
                 }
             }
             catch (Exception ex) { NLog.LogManager.GetCurrentClassLogger().Error(ex.Message); }
