@@ -216,10 +216,20 @@ namespace Dorvalia
                     {
                         if (!string.IsNullOrEmpty(media.presignedUrl))
                         {
-                            using (var client = new System.Net.Http.HttpClient())
-                            using (var s = client.GetStreamAsync(media.presignedUrl))
-                            using (var fs = new System.IO.FileStream(path, System.IO.FileMode.OpenOrCreate))
-                                s.Result.CopyTo(fs);
+                            try
+                            {
+                                using (var client = new System.Net.Http.HttpClient())
+                                using (var s = client.GetStreamAsync(media.presignedUrl))
+                                using (var fs = new System.IO.FileStream(path, System.IO.FileMode.OpenOrCreate))
+                                    s.Result.CopyTo(fs);
+                            }
+                            catch
+                            {
+                                // rimuovo il file incompleto
+                                if (System.IO.File.Exists(path))
+                                    System.IO.File.Delete(path);
+                                throw;
+                            }
                         }
                         // apro il file scaricato
                         System.Diagnostics.Process.Start(path);
