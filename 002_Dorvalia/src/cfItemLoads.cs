@@ -109,8 +109,7 @@ namespace Dorvalia
                 // are hidden and left unfilled.
                 nudStby.Visible = !(currentIO.direction == fdEnum.Direction.RELE);
                 // Maximum is set before Value because NumericUpDown rejects a Value above its
-                // Maximum. A stored load above i_max_load throws, is logged, and the remaining
-                // fields are left unset.
+                // Maximum. A stored load above i_max_load is shown at i_max_load.
                 nudStby.Maximum = (decimal)RAM_Globale.Instance.currentModule.i_max_load;
                 lblUnitStb.Visible = !(currentIO.direction == fdEnum.Direction.RELE);
 
@@ -121,8 +120,8 @@ namespace Dorvalia
 
 
 
-                if (nudStby.Visible) nudStby.Value = (decimal)currentIO.i_load_std;
-                if(nudAlarm.Visible) nudAlarm.Value = (decimal)currentIO.i_load_alr;
+                if (nudStby.Visible) nudStby.Value = Math.Min((decimal)currentIO.i_load_std, nudStby.Maximum);
+                if(nudAlarm.Visible) nudAlarm.Value = Math.Min((decimal)currentIO.i_load_alr, nudAlarm.Maximum);
 
 
                 // From here on, user edits to the spinners reach FormToStruct again.
