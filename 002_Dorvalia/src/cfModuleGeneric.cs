@@ -172,10 +172,8 @@ namespace Dorvalia
                 infoBattery.Text = RAM_Globale.Instance.currentStation.GET_Capacity().ToString("N0") + " " + fdStatic.MeUnit.CAPACITY;
                 infoSTD.Text = Module.GET_LoadSTD(-1, 1, true).ToString("N2") + " " + fdStatic.MeUnit.POWER;
                 infoALR.Text = Module.GET_LoadALR(-1, 1, true).ToString("N2") + " " + fdStatic.MeUnit.POWER;
-                // The branch is chosen by the globally selected module's family, not by this
-                // panel's Module. A panel can take the LOOP layout because of another module that
-                // was selected elsewhere.
-                if (RAM_Globale.Instance.currentModule.i_family == fdEnum.Family_Prod.LOOP)
+                // The branch is chosen by this panel's Module family.
+                if (Module.i_family == fdEnum.Family_Prod.LOOP)
                 {
                     pnlTension = true;
                     // Fixed heights for the LOOP layout: 240 when the cable or tension view is
