@@ -100,10 +100,13 @@ namespace Dorvalia
                     // When there is no cable device, the placeholder row at index 0 is selected.
                     // When the code is not among the items, FindString returns -1 and the
                     // selection is cleared.
+                    bool prevUpdate = this.canUpdate;
+                    this.canUpdate = false;
                     this.cbSection.SelectedIndex = fd != null ? this.cbSection.FindString(fd.i_code_string.ToString()) : 0;
                     // Cable length is kept in the device's i_number_stby. Without a cable device
                     // the length goes back to 1, the minimum of nudLen.
                     this.nudLen.Value = fd != null ? fd.i_number_stby : 1;
+                    this.canUpdate = prevUpdate;
                 }
             }
             catch (Exception err)
@@ -120,8 +123,8 @@ namespace Dorvalia
         {
             try
             {
-                this.lblIndexNumber0.Text = RAM_Globale.Instance.currentModule.GET_IndexNumber(0).ToString();
-                this.lblIndexNumber1.Text = RAM_Globale.Instance.currentModule.GET_IndexNumber(1).ToString();
+                this.lblIndexNumber0.Text = this.currentModule.GET_IndexNumber(0).ToString();
+                this.lblIndexNumber1.Text = this.currentModule.GET_IndexNumber(1).ToString();
 
                 this.lblT1.Text = this.currentModule.GET_EnergyALR(0).ToString("N2") + fdStatic.MeUnit.ENERGY;
                 this.lblT2.Text = this.currentModule.GET_EnergyALR(1).ToString("N2") + fdStatic.MeUnit.ENERGY;
@@ -210,17 +213,16 @@ namespace Dorvalia
                     frm.ShowDialog();
                     if (frm.DialogResult == DialogResult.OK)
                     {
-                        // With no global module the click ends here, so the panel is not refreshed
+                        // With no module the click ends here, so the panel is not refreshed
                         // and AddDevice is not raised.
-                        if (RAM_Globale.Instance.currentModule == null) return;
+                        if (this.currentModule == null) return;
                         // The new device is tied to the clicked line through i_position.
                         frm.currentDevice.i_position = this.currentPosition;
-                        RAM_Globale.Instance.currentModule.ls_Devices.Add(frm.currentDevice);
+                        this.currentModule.ls_Devices.Add(frm.currentDevice);
                     }
                 }
 
-                // Runs after the add, so a device added above goes to the module that was global
-                // before this click.
+                // Runs after the add; a device added above goes to this control's module.
                 RAM_Globale.Instance.currentModule = this.currentModule;
                 RAM_Globale.Instance.currentDevice = null;
 
@@ -345,7 +347,7 @@ namespace Dorvalia
         {
             try
             {
-                if (!this.canUpdate) return;
+                if (!this.canUpdate || this.cbSection.SelectedIndex < 0) return;
                 ComboBox cb = (ComboBox)sender;
 
                 int position = RAM_Globale.Instance.currentSubModule;
@@ -374,7 +376,7 @@ namespace Dorvalia
         {
             try
             {
-                if (!this.canUpdate) return;
+                if (!this.canUpdate || this.cbSection.SelectedIndex < 0) return;
                 NumericUpDown nud = (NumericUpDown)sender;
                 int position = RAM_Globale.Instance.currentSubModule;
                 this.canUpdate = false;
