@@ -247,18 +247,17 @@ namespace Dorvalia
 
                                         if (form.DialogResult == DialogResult.OK)
                                         {
-                                                if (RAM_Globale.Instance.currentModule == null) return;
+                                                if (currentModule == null) return;
 
                                                 form.currentDevice.i_position = RAM_Globale.Instance.currentSubModule;
 
-                                                RAM_Globale.Instance.currentModule.ls_Devices.Add(form.currentDevice);
+                                                currentModule.ls_Devices.Add(form.currentDevice);
                                         }
                                 }
 
                                 // The shared current module is pointed at this panel's module only
-                                // after the dialog branch. That branch reads
-                                // RAM_Globale.Instance.currentModule, so it uses whatever module
-                                // was current before this assignment.
+                                // after the dialog branch. That branch adds to this panel's own
+                                // module directly.
                                 RAM_Globale.Instance.currentModule = currentModule;
 
                                 RAM_Globale.Instance.currentDevice = null;
@@ -343,7 +342,7 @@ namespace Dorvalia
                                 // Index 0 means no cable is wanted, so the line is left without a
                                 // cable device. The combo is filled by RiempiComboCodice with its
                                 // third argument true.
-                                if (cbSection.SelectedIndex != 0)
+                                if (cbSection.SelectedIndex > 0)
                                 {
                                         // The cable length is stored in the device's second
                                         // constructor argument. StructToForm reads it back from
