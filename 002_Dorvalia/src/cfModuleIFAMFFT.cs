@@ -194,7 +194,7 @@ namespace Dorvalia
 						}
 						// The new device is placed on the selected line index.
 						formAddDevice.currentDevice.i_position = RAM_Globale.Instance.currentSubModule;
-						RAM_Globale.Instance.currentModule.ls_Devices.Add(formAddDevice.currentDevice);
+						currentModule.ls_Devices.Add(formAddDevice.currentDevice);
 					}
 				}
 				// The shared selection is pointed back at this panel's module, and any selected
