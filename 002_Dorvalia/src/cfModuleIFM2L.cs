@@ -73,10 +73,13 @@ namespace Dorvalia
             try
             {
                 FD_Device lp = RAM_Globale.Instance.currentModule.ls_Devices.Find(x => x.i_position == RAM_Globale.Instance.currentSubModule && x.i_type == fdEnum.Type_Prod.CABLE_LOOP);
+                bool wasUpdating = canUpdate;
+                canUpdate = false;
                 cbSection.SelectedIndex = lp != null ? cbSection.FindString(lp.i_code_string.ToString()) : 0;
                 // The cable device stores its length in i_number_stby; with no cable the length
                 // falls back to 1, the spinner's minimum.
                 nudLen.Value = lp != null ? lp.i_number_stby : 1;
+                canUpdate = wasUpdating;
 
                 // ls_Voltage holds four values: indexes 0 and 1 are the standby voltages of loop 0
                 // and loop 1, indexes 2 and 3 the alarm voltages. Any index other than 0,
@@ -275,6 +278,7 @@ namespace Dorvalia
                 else if (new[] { fdEnum.Codice_Prodotto.IFMEXT, fdEnum.Codice_Prodotto.IFM4IO, fdEnum.Codice_Prodotto.IFM16IO, fdEnum.Codice_Prodotto.IFM24160, fdEnum.Codice_Prodotto.IFM4R }.Contains(currentModule.i_code))
                 {
                     pnlTopTensioni.Visible = true;
+                    testDL = true;
                 }
 
 
@@ -361,12 +365,12 @@ namespace Dorvalia
                             ft.ShowDialog();
                             if (ft.DialogResult == DialogResult.OK)
                             {
-                                if (RAM_Globale.Instance.currentModule == null) return;
+                                if (currentModule == null) return;
                                 // The new device is tied to the clicked loop through i_position,
                                 // which is how StructToForm and the cable handlers find per-loop
                                 // devices.
                                 ft.currentDevice.i_position = p_int;
-                                RAM_Globale.Instance.currentModule.ls_Devices.Add(ft.currentDevice);
+                                currentModule.ls_Devices.Add(ft.currentDevice);
                             }
                         }
                         catch
@@ -465,7 +469,7 @@ namespace Dorvalia
             {
                 // canUpdate blocks re-entry: StructToForm sets the combo and spinner values, which
                 // would raise these handlers again and replace the cable device recursively.
-                if (!canUpdate) return;
+                if (!canUpdate || cbSection.SelectedIndex < 0) return;
                 ComboBox cb = (ComboBox)sender;
                 int section = RAM_Globale.Instance.currentSubModule;
                 canUpdate = false;
@@ -493,7 +497,7 @@ namespace Dorvalia
         {
             try
             {
-                if (!canUpdate) return;
+                if (!canUpdate || cbSection.SelectedIndex < 0) return;
                 NumericUpDown nud = (NumericUpDown)sender;
                 int section = RAM_Globale.Instance.currentSubModule;
                 canUpdate = false;
