@@ -77,17 +77,16 @@ namespace Dorvalia{
                     if (fdFunction.SendMessage(2)==DialogResult.OK) {
                         FD_Station currentIndex = new FD_Station();
                         // The neighbour is picked before Remove so its index is still valid: the
-                        // previous station, or index 1 when the current one is first. With one or
+                        // previous station, or index 1 when the deleted one is first. With one or
                         // no station left, currentStation becomes null.
                         if (RAM_Globale.Instance.currentCluster.ls_Stations.Count <= 1) currentIndex = null;
-                        else if (RAM_Globale.Instance.currentCluster.ls_Stations.IndexOf(RAM_Globale.Instance.currentStation) == 0)
+                        else if (RAM_Globale.Instance.currentCluster.ls_Stations.IndexOf(currentDevice) == 0)
                             currentIndex = RAM_Globale.Instance.currentCluster.ls_Stations[1];
-                        else currentIndex = RAM_Globale.Instance.currentCluster.ls_Stations[RAM_Globale.Instance.currentCluster.ls_Stations.IndexOf(RAM_Globale.Instance.currentStation) - 1];
+                        else currentIndex = RAM_Globale.Instance.currentCluster.ls_Stations[RAM_Globale.Instance.currentCluster.ls_Stations.IndexOf(currentDevice) - 1];
 
 
-                        // This removes RAM_Globale's currentStation, not necessarily the station
-                        // this tile shows.
-                        RAM_Globale.Instance.currentCluster.ls_Stations.Remove(RAM_Globale.Instance.currentStation);
+                        // This removes the station this tile shows.
+                        RAM_Globale.Instance.currentCluster.ls_Stations.Remove(currentDevice);
 
                         RAM_Globale.Instance.currentStation = currentIndex;
                         // Module, sub-module and device belong to the removed station, so they are
