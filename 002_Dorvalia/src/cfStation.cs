@@ -343,7 +343,7 @@ namespace Dorvalia
 
 
                             {
-                                foreach (var m in RAM_Globale.Instance.currentStation.ls_Modules)
+                                foreach (var m in Station.ls_Modules)
                                 {
                                     // Only positions below 100 belong to the cabinet grid. A
                                     // position of 32 or more with a value below 100 would index
@@ -353,7 +353,7 @@ namespace Dorvalia
                                         ifmModules[m.i_position].BackgroundImage = new fdStatic.CodeInfo(m.i_code).image;
                                     }
                                 }
-                                foreach (var devMod in RAM_Globale.Instance.currentStation.ls_Modules)
+                                foreach (var devMod in Station.ls_Modules)
                                 {
                                     if (devMod.i_type == fdEnum.Type_Prod.FPM && devMod.i_position < 100)
                                     {
@@ -383,7 +383,7 @@ namespace Dorvalia
                                 // buttons for cabinets that already exist are hidden. Any count
                                 // outside 0 to 3 keeps the previous Height and leaves all add
                                 // buttons visible.
-                                switch (RAM_Globale.Instance.currentStation.GET_DeviceListByCode(fdEnum.Codice_Prodotto.PRCAB).Count+ RAM_Globale.Instance.currentStation.GET_DeviceListByCode(fdEnum.Codice_Prodotto.PRCABR).Count)
+                                switch (Station.GET_DeviceListByCode(fdEnum.Codice_Prodotto.PRCAB).Count+ Station.GET_DeviceListByCode(fdEnum.Codice_Prodotto.PRCABR).Count)
                                 {
                                     case 0:
                                         Height = 350;
@@ -455,6 +455,10 @@ namespace Dorvalia
                             pnlMain.Visible = false;
                             // The repeater view forwards its refresh to EV_RefreshAll, so that a
                             // change inside it reaches the owner of this control.
+                            foreach (var old in pnlREPEATER.Controls.OfType<cfRepeater>().ToList())
+                            {
+                                old.Dispose();
+                            }
                             var r = new cfRepeater(Station);
                             r.EV_Refresh += (s, args) =>
                             {
@@ -575,20 +579,20 @@ namespace Dorvalia
                 // The clicked button is cast here but not used afterwards. Clicking any
                 // add-cabinet button appends one cabinet.
                 var btn = (Button)sender;
-                if (RAM_Globale.Instance.currentStation.i_family == fdEnum.Family_Prod.MAX)
+                if (Station.i_family == fdEnum.Family_Prod.MAX)
                 {
 
                     // On MAX panels, only PREVIDIA216 gets PRCAB. Every other code gets PRCABR.
                     // The new cabinet's number is the count of cabinets with the same code plus
                     // one, so with two PRCAB already present the new one is number 3.
-                    RAM_Globale.Instance.currentStation.ls_Devices.Add(RAM_Globale.Instance.currentStation.i_code == fdEnum.Codice_Prodotto.PREVIDIA216 ? new FD_Device(fdEnum.Codice_Prodotto.PRCAB, 1, RAM_Globale.Instance.currentStation.ls_Devices.FindAll(x => (x.i_code == fdEnum.Codice_Prodotto.PRCAB)).Count + 1,0) : new FD_Device(fdEnum.Codice_Prodotto.PRCABR, 1, RAM_Globale.Instance.currentStation.ls_Devices.FindAll(x => (x.i_code == fdEnum.Codice_Prodotto.PRCABR)).Count + 1,0));
+                    Station.ls_Devices.Add(Station.i_code == fdEnum.Codice_Prodotto.PREVIDIA216 ? new FD_Device(fdEnum.Codice_Prodotto.PRCAB, 1, Station.ls_Devices.FindAll(x => (x.i_code == fdEnum.Codice_Prodotto.PRCAB)).Count + 1,0) : new FD_Device(fdEnum.Codice_Prodotto.PRCABR, 1, Station.ls_Devices.FindAll(x => (x.i_code == fdEnum.Codice_Prodotto.PRCABR)).Count + 1,0));
 
                 }
                 else
                 {
                     // On other panels, the 216, ULTRAVOX and VOX codes get PRCABPLUS and the rest
                     // get PRCABPLUSR, numbered the same way.
-                    RAM_Globale.Instance.currentStation.ls_Devices.Add(RAM_Globale.Instance.currentStation.i_code == fdEnum.Codice_Prodotto.PREVIDIAULTRA216 || RAM_Globale.Instance.currentStation.i_code == fdEnum.Codice_Prodotto.PREVIDIAULTRAVOX || RAM_Globale.Instance.currentStation.i_code == fdEnum.Codice_Prodotto.PREVIDIAVOX ? new FD_Device(fdEnum.Codice_Prodotto.PRCABPLUS, 1, RAM_Globale.Instance.currentStation.ls_Devices.FindAll(x => (x.i_code == fdEnum.Codice_Prodotto.PRCABPLUS)).Count + 1,0) : new FD_Device(fdEnum.Codice_Prodotto.PRCABPLUSR, 1,RAM_Globale.Instance.currentStation.ls_Devices.FindAll(x => (x.i_code == fdEnum.Codice_Prodotto.PRCABPLUSR)).Count + 1,0));
+                    Station.ls_Devices.Add(Station.i_code == fdEnum.Codice_Prodotto.PREVIDIAULTRA216 || Station.i_code == fdEnum.Codice_Prodotto.PREVIDIAULTRAVOX || Station.i_code == fdEnum.Codice_Prodotto.PREVIDIAVOX ? new FD_Device(fdEnum.Codice_Prodotto.PRCABPLUS, 1, Station.ls_Devices.FindAll(x => (x.i_code == fdEnum.Codice_Prodotto.PRCABPLUS)).Count + 1,0) : new FD_Device(fdEnum.Codice_Prodotto.PRCABPLUSR, 1,Station.ls_Devices.FindAll(x => (x.i_code == fdEnum.Codice_Prodotto.PRCABPLUSR)).Count + 1,0));
                 }
 
                 // Redrawing recounts the cabinets, which grows the control and hides the add
