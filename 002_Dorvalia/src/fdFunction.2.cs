@@ -341,7 +341,7 @@ namespace Dorvalia
                     }
                     // This runs for every module after the switch, independent of which case
                     // matched.
-                    if (module.i_code == fdEnum.Codice_Prodotto.FPMCPUL || module.i_code == fdEnum.Codice_Prodotto.FPMCPUG || module.i_code == fdEnum.Codice_Prodotto.FPMEXT)
+                    if (module.i_code == fdEnum.Codice_Prodotto.FPMCPUL || module.i_code == fdEnum.Codice_Prodotto.FPMCPUG || module.i_code == fdEnum.Codice_Prodotto.FPMEXT || module.i_code == fdEnum.Codice_Prodotto.FPMEXTL || module.i_code == fdEnum.Codice_Prodotto.FPMEXTG)
                     {
                         if (station.i_code == fdEnum.Codice_Prodotto.PREVIDIAULTRA216 || station.i_code == fdEnum.Codice_Prodotto.PREVIDIAULTRA216R)
                         {
