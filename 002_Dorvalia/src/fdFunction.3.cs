@@ -893,8 +893,8 @@ namespace Dorvalia
                     if (!Directory.Exists(destd))
                     {
                         Directory.CreateDirectory(destd);
-                        CopyAllFilesAndDirectories(directory, destd, false);
                     }
+                    CopyAllFilesAndDirectories(directory, destd, overwrite);
                 }
             }
             catch (Exception ex)
@@ -968,6 +968,8 @@ namespace Dorvalia
                 Uri urlServerCurrent = new Uri(string.Format(ftpSourceFilePath));
                 Task<System.Net.Http.HttpResponseMessage> responseCurrent = httpCurrent.GetAsync(urlServerCurrent);
                 while (!responseCurrent.IsCompleted) { }
+                if (!responseCurrent.Result.IsSuccessStatusCode)
+                    return downloaded;
                 Task<System.IO.Stream> contentCurrent = responseCurrent.Result.Content.ReadAsStreamAsync();
                 while (!contentCurrent.IsCompleted) { }
                 var buffCurrent = new byte[contentCurrent.Result.Length];
