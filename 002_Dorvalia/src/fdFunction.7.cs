@@ -263,7 +263,7 @@ namespace Dorvalia
                                                 // LINE value. Every other EVAC device gets
                                                 // (LINE-1)*2 + position + 1, e.g. 3 or 4 on the
                                                 // second EVAC module.
-                                                var newsDevice = new String[] { $"{CL + 1}", $"{ST + 1}", null, $"{(device.i_code == Codice_Prodotto.SW_AUDIOIN ? (device.i_position) : ((LINE - 1) * 2) + device.i_position + 1)}", null, null, null, $"{device.i_code}", $"{device.i_number_stby}" };
+                                                var newsDevice = new String[] { $"{CL + 1}", $"{ST + 1}", null, $"{(device.i_code == Codice_Prodotto.SW_AUDIOIN ? (device.i_position) : ((LINE - 1) * 2) + device.i_position + 1)}", null, null, null, device.i_code_anagrafica ?? "", $"{device.i_number_stby}" };
                                                 vs.Add(newsDevice);
                                                 foreach (FD_Device device_Accessory in device.ls_accessories)
                                                 {
