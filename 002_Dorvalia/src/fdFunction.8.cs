@@ -125,7 +125,7 @@ namespace Dorvalia
                             Casting["Posizione/Loop"] = int.Parse(Riga.Cells[iAMP].Value.ToString()) * 2 - (Riga.Cells[iLINE].Value.ToString() == "A" ? 1 : 0);
                             Casting["Potenza"] = Riga.Cells[iPWR].Value;
                         }
-                        else { Casting["Posizione/Loop"] = Riga.Cells[iLOOP].Value; }
+                        else if (iLOOP != -1) { Casting["Posizione/Loop"] = Riga.Cells[iLOOP].Value; }
 
                         TableCsvImport.Rows.Add(Casting);
                     }
@@ -213,7 +213,7 @@ namespace Dorvalia
                 // Clusters are numbered from 1, and one empty cluster is created for each number
                 // up to the highest. If no row has a cluster, message 38 is shown and nothing is
                 // imported.
-                if (TableCsvImport.Compute("MAX(Cluster)", string.Empty) != DBNull.Value) NumeroCluster = Convert.ToInt32(TableCsvImport.Compute("MAX(Cluster)", string.Empty));
+                if (TableCsvImport.Compute("MAX(Cluster)", string.Empty) != DBNull.Value) NumeroCluster = TableCsvImport.AsEnumerable().Max(r => Convert.ToInt32(r["Cluster"]));
                 else
                 {
                     SendMessage(38);
