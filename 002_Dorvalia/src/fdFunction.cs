@@ -539,14 +539,14 @@ namespace Dorvalia
                 string doublestring = GET_ProductInfo(ID, Column);
                 if (!string.IsNullOrEmpty(doublestring))
                 {
-                    // Values are split on commas, so they are parsed with the current culture.
-                    // Under a culture that uses ',' as its decimal mark, "1,5" becomes two
+                    // Values are split on commas and parsed with the invariant culture, so the
+                    // decimal mark is always '.'. A value such as "1,5" becomes two
                     // numbers.
                     foreach (string values in doublestring.Split(','))
                     {
                         try
                         {
-                            retVal.Add(Convert.ToDouble(values));
+                            retVal.Add(Convert.ToDouble(values, CultureInfo.InvariantCulture));
                         }
                         catch (Exception ex)
                         {
