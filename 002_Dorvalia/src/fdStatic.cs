@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using GemBox.Spreadsheet;
 
@@ -138,8 +139,8 @@ namespace Dorvalia
         /// must already be readable by then. A missing or non-numeric property throws here and
         /// surfaces as a TypeInitializationException on the first use of any member of the class.
         /// </summary>
-        public static double ISOLATOR_RESISTANCE = Convert.ToInt32(LProperties.Get(fdEnum.LProperty.ISOLATOR_RESISTANCE));
-        public static double RAME_RHO = Convert.ToDouble(LProperties.Get(fdEnum.LProperty.RAME_RHO));
+        public static double ISOLATOR_RESISTANCE = Convert.ToDouble(LProperties.Get(fdEnum.LProperty.ISOLATOR_RESISTANCE), CultureInfo.InvariantCulture);
+        public static double RAME_RHO = Convert.ToDouble(LProperties.Get(fdEnum.LProperty.RAME_RHO), CultureInfo.InvariantCulture);
         
         /// <summary>
         /// Each of these limits is read once at type load, so a later change to the property store
@@ -186,7 +187,7 @@ namespace Dorvalia
         /// <summary>
         /// Read as a double so a fractional minimum loop voltage is kept as written.
         /// </summary>
-        public static double C_MIN_LOOPVOLTAGE = Convert.ToDouble(LProperties.Get(fdEnum.LProperty.C_MIN_LOOPVOLTAGE));
+        public static double C_MIN_LOOPVOLTAGE = Convert.ToDouble(LProperties.Get(fdEnum.LProperty.C_MIN_LOOPVOLTAGE), CultureInfo.InvariantCulture);
 
         /// <summary>
         /// Parsed from a single property string into an int array; an entry that is not a number
