@@ -76,7 +76,7 @@ namespace Dorvalia
             {
                 pnlClusterTitleSet.Visible = RAM_Globale.Instance.currentCluster != null;
                 tbClusterLabel.Text = RAM_Globale.Instance.currentCluster != null ? RAM_Globale.Instance.currentCluster.i_label : "";
-                foreach (Control c in flpClusters.Controls)
+                foreach (Control c in flpClusters.Controls.Cast<Control>().ToList())
                     c.Dispose();
                 flpClusters.Controls.Clear();
 
@@ -143,7 +143,7 @@ namespace Dorvalia
                 foreach (Control c in pnlCurrentStation.Controls)
                     c.Dispose();
                 pnlCurrentStation.Controls.Clear();
-                foreach (Control c in pnlCurrentModule.Controls)
+                foreach (Control c in pnlCurrentModule.Controls.Cast<Control>().ToList())
                     c.Dispose();
                 pnlCurrentModule.Controls.Clear();
 
@@ -202,7 +202,7 @@ namespace Dorvalia
                 lblModule.Visible = false;
                 tbCodiceProdottoModulo.Visible = false;
 
-                foreach (Control c in pnlCurrentModule.Controls)
+                foreach (Control c in pnlCurrentModule.Controls.Cast<Control>().ToList())
                     c.Dispose();
                 pnlCurrentModule.Controls.Clear();
 
@@ -260,7 +260,7 @@ namespace Dorvalia
         {
             try
             {
-                foreach (Control c in pnlCurrentModule.Controls)
+                foreach (Control c in pnlCurrentModule.Controls.Cast<Control>().ToList())
                     c.Dispose();
                 pnlCurrentModule.Controls.Clear();
 
@@ -556,7 +556,7 @@ namespace Dorvalia
         {
             try
             {
-                foreach (Control c in flpStationButton.Controls)
+                foreach (Control c in flpStationButton.Controls.Cast<Control>().ToList())
                     c.Dispose();
                 flpStationButton.Controls.Clear();
 
