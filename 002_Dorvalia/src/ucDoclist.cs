@@ -77,7 +77,7 @@ namespace Dorvalia
                 {
                     // Each item is disposed before Clear, because Clear only detaches the controls
                     // from the panel.
-                    foreach (Control c in flpCentrali.Controls)
+                    foreach (Control c in flpCentrali.Controls.Cast<Control>().ToList())
                     {
                         c.Dispose();
                     }
@@ -85,7 +85,7 @@ namespace Dorvalia
                 }
                 if (!is_update_M)
                 {
-                    foreach (Control c in flpModuli.Controls)
+                    foreach (Control c in flpModuli.Controls.Cast<Control>().ToList())
                     {
                         c.Dispose();
                     }
@@ -93,7 +93,7 @@ namespace Dorvalia
                 }
                 if (!is_update_D)
                 {
-                    foreach (Control c in flpDispositivi.Controls)
+                    foreach (Control c in flpDispositivi.Controls.Cast<Control>().ToList())
                     {
                         c.Dispose();
                     }
@@ -213,11 +213,13 @@ namespace Dorvalia
                 }
                 canUpdate = true;
             };
+            canUpdate = false;
             if (string.IsNullOrWhiteSpace(textBox.Text))
             {
                 textBox.Text = placeholder;
                 textBox.ForeColor = Color.Gray;
             }
+            canUpdate = true;
         }
 
 
