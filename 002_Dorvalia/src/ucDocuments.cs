@@ -85,7 +85,7 @@ namespace Dorvalia
 
         /// <summary>
         /// Async void, so it returns to the click handler at the first await; any later exception
-        /// is only logged by the catch below. Each continuation resumes on the UI thread, so
+        /// is logged by the catch below, which also restores the controls. Each continuation resumes on the UI thread, so
         /// controls can be set directly.
         /// </summary>
         private async void GET_Documents()
@@ -149,6 +149,7 @@ namespace Dorvalia
                 // DOWNLOAD MEDIA AND SAVE IN PATH_MEDIA LOCAL
                 var i = 1;
                 var pathFile = new List<string>();
+                var pathMedia = new List<OctoConnection.MediaRoot.Media>();
                 foreach (var file in mediaList)
                 {
                     try
@@ -182,20 +183,33 @@ namespace Dorvalia
                         {
                             using (System.Net.Http.HttpClient client = new System.Net.Http.HttpClient())
                             {
-                                using (var s = client.GetStreamAsync(file.presignedUrl))
+                                using (var s = await client.GetStreamAsync(file.presignedUrl))
                                 {
                                     using (var fs = new System.IO.FileStream(savePath, System.IO.FileMode.OpenOrCreate))
                                     {
-                                        // Result blocks until the response stream is available,
-                                        // then the body is copied into the file.
-                                        s.Result.CopyTo(fs);
+                                        // The response stream is awaited, then the body is copied
+                                        // into the file; a partial file is removed if the copy fails.
+                                        try
+                                        {
+                                            await s.CopyToAsync(fs);
+                                        }
+                                        catch
+                                        {
+                                            fs.Dispose();
+                                            System.IO.File.Delete(savePath);
+                                            throw;
+                                        }
                                     }
                                 }
                             }
                         }
 
                         // ADD LIST PATH FILE DOWNLOADED
-                        pathFile.Add(savePath);
+                        if (System.IO.File.Exists(savePath))
+                        {
+                            pathFile.Add(savePath);
+                            pathMedia.Add(file);
+                        }
 
                         // COUNT +1
                         i = i + 1;
@@ -221,7 +235,7 @@ namespace Dorvalia
 
                 // COPY FILE TO DIRECTORY
                 i = 0;
-                // i restarts at 0 and now serves as an index into mediaList, pairing each path
+                // i restarts at 0 and now serves as an index into pathMedia, pairing each path
                 // with a media item by position.
                 foreach (var path in pathFile)
                 {
@@ -234,11 +248,11 @@ namespace Dorvalia
                     var folder_path = folder_doc;
                     // The first kind whose id set contains the media type decides the subfolder. A
                     // type in none of the sets stays in the root of folder_doc.
-                    if (fdStatic.DicInt_DocTipo[fdEnum.Tipo_Documento.Manuale].Contains(mediaList[i].media_types_id)) { folder_path = System.IO.Path.Combine(folder_doc, fdFunction.GET_String("_User manuals")); }
-                    else if (fdStatic.DicInt_DocTipo[fdEnum.Tipo_Documento.DataSheet].Contains(mediaList[i].media_types_id)) { folder_path = System.IO.Path.Combine(folder_doc, fdFunction.GET_String("_Data sheets")); }
-                    else if (fdStatic.DicInt_DocTipo[fdEnum.Tipo_Documento.Installazione].Contains(mediaList[i].media_types_id)) { folder_path = System.IO.Path.Combine(folder_doc, fdFunction.GET_String("_Installation manuals")); }
-                    else if (fdStatic.DicInt_DocTipo[fdEnum.Tipo_Documento.Certificazione].Contains(mediaList[i].media_types_id)) { folder_path = System.IO.Path.Combine(folder_doc, fdFunction.GET_String("_Certifications")); }
-                    else if (fdStatic.DicInt_DocTipo[fdEnum.Tipo_Documento.Cad].Contains(mediaList[i].media_types_id)) { folder_path = System.IO.Path.Combine(folder_doc, fdFunction.GET_String("_Cad file")); }
+                    if (fdStatic.DicInt_DocTipo[fdEnum.Tipo_Documento.Manuale].Contains(pathMedia[i].media_types_id)) { folder_path = System.IO.Path.Combine(folder_doc, fdFunction.GET_String("_User manuals")); }
+                    else if (fdStatic.DicInt_DocTipo[fdEnum.Tipo_Documento.DataSheet].Contains(pathMedia[i].media_types_id)) { folder_path = System.IO.Path.Combine(folder_doc, fdFunction.GET_String("_Data sheets")); }
+                    else if (fdStatic.DicInt_DocTipo[fdEnum.Tipo_Documento.Installazione].Contains(pathMedia[i].media_types_id)) { folder_path = System.IO.Path.Combine(folder_doc, fdFunction.GET_String("_Installation manuals")); }
+                    else if (fdStatic.DicInt_DocTipo[fdEnum.Tipo_Documento.Certificazione].Contains(pathMedia[i].media_types_id)) { folder_path = System.IO.Path.Combine(folder_doc, fdFunction.GET_String("_Certifications")); }
+                    else if (fdStatic.DicInt_DocTipo[fdEnum.Tipo_Documento.Cad].Contains(pathMedia[i].media_types_id)) { folder_path = System.IO.Path.Combine(folder_doc, fdFunction.GET_String("_Cad file")); }
                     if (!System.IO.Directory.Exists(folder_path)) System.IO.Directory.CreateDirectory(folder_path);
 
                     // COPY FILE
@@ -278,6 +292,16 @@ namespace Dorvalia
             catch (Exception ex)
             {
                 logger.Error(ex.Message);
+
+                // SWITCH LOADING LAYER
+                lblDetail.Text = ex.Message;
+                pbLoading.Visible = false;
+                cbDatasheet.Visible = true;
+                cbInstaller.Visible = true;
+                cbManuals.Visible = true;
+                cbCertification.Visible = true;
+                cbCad.Visible = true;
+                btnGenerate.Enabled = true;
             }
         }
 
