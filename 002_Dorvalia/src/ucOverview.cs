@@ -55,22 +55,22 @@ namespace Dorvalia
                 pnlModuli.Visible = RAM_Globale.Instance.currentStation != null;
                 pnlDispositivi.Visible = RAM_Globale.Instance.currentModule != null;
 
-                // Disposing each child inside foreach does not remove it from the collection being
-                // iterated; the Clear calls below empty the panels after every item is disposed.
-                foreach (Control fm in flpClusters.Controls)
+                // Disposing a child removes it from its panel, so each loop walks a copy of the
+                // collection; the Clear calls below empty the panels after every item is disposed.
+                foreach (Control fm in flpClusters.Controls.Cast<Control>().ToList())
                 {
                     fm.Dispose();
                 }
 
-                foreach (Control el in flpCentrali.Controls)
+                foreach (Control el in flpCentrali.Controls.Cast<Control>().ToList())
                 {
                     el.Dispose();
                 }
-                foreach (Control dv in flpModuli.Controls)
+                foreach (Control dv in flpModuli.Controls.Cast<Control>().ToList())
                 {
                     dv.Dispose();
                 }
-                foreach (Control dt in flpDispositivi.Controls)
+                foreach (Control dt in flpDispositivi.Controls.Cast<Control>().ToList())
                 {
                     dt.Dispose();
                 }
