@@ -134,6 +134,19 @@ namespace Dorvalia.Tests
             // The discarded rows are reported in a file of their own: a header and the one row.
             string report = Assert.Single(Directory.GetFiles(fdStatic.FOLDER_TEMP_REPORT + "bill"));
             Assert.Contains("NOSUCHCODE", Assert.Single(File.ReadAllLines(report).Skip(1)));
+
+            // Cluster numbers count as numbers, so 10 comes after 2; a device row without a count
+            // and a refused accessory at the end of the loop leave the detector before them in place.
+            File.AppendAllText(file, "2,1,,,,,,PREVIDIA216,1\n10,1,,,,,,PREVIDIA216,1\n1,1,,4,,,,ED100,\n1,1,,3,,,,FBOX100,1\n");
+            using (Answer<FormDialogQuestion>(f => f.Close()))
+            {
+                read = new CsvSolutionImporter().Import(file);
+            }
+            List<FD_Cluster> clusters = Assert.Single(read).ls_Clusters;
+            Assert.Equal(10, clusters.Count);
+            Assert.Equal(Codice_Prodotto.PREVIDIA216, Assert.Single(clusters[9].ls_Stations).i_code);
+            module = Assert.Single(Assert.Single(clusters[0].ls_Stations).ls_Modules, x => x.i_code == Codice_Prodotto.IFM2L && x.i_position == 2);
+            Assert.Equal(Codice_Prodotto.ED100, Assert.Single(module.ls_Devices).i_code);
         }
 
         [Fact]
