@@ -174,7 +174,7 @@ namespace Dorvalia.Tests
         }
 
         [Fact]
-        public void Too_many_stations_raise_the_station_number_alert()
+        public void Too_many_stations_and_an_extender_on_an_ULTRA_raise_their_alerts()
         {
             FD_Cluster cluster = new FD_Cluster();
             cluster.ls_Stations.Add(new FD_Station(fdEnum.Codice_Prodotto.PREVIDIA216, 0, fdStatic.C_MAX_STATION_NUMBER, ""));
@@ -182,6 +182,13 @@ namespace Dorvalia.Tests
 
             cluster.ls_Stations.Add(new FD_Station(fdEnum.Codice_Prodotto.PREVIDIA216, 1, 1, ""));
             Assert.Contains(fdFunction.GET_AlertList(cluster), a => a.TYPE == fdEnum.Alert.STATION_NUMBER);
+
+            // An ULTRA 216 takes no extender module, in either of its front variants too.
+            FD_Station ultra = new FD_Station(fdEnum.Codice_Prodotto.PREVIDIAULTRA216, 2, 1, "");
+            FD_Module extender = new FD_Module(fdEnum.Codice_Prodotto.FPMEXTL, 1, "");
+            ultra.ls_Modules.Add(extender);
+            cluster.ls_Stations.Add(ultra);
+            Assert.Contains(fdFunction.GET_AlertList(cluster), a => a.TYPE == fdEnum.Alert.MODULE_ULTRA_INCOMPATIBLE && a.module == extender);
         }
     }
 }
