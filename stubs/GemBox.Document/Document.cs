@@ -1,5 +1,5 @@
 // Replacement of the GemBox.Document library, written for this project from the program's own
-// calls (fdFunction.4/5/6.cs, ucReports.cs), not from GemBox's code. It declares only what the
+// calls (fdFunction.Billing/CablesReport/LoadsReportAndImport.cs, ucReports.cs), not from GemBox's code. It declares only what the
 // program uses and hands the real work on to DocumentFormat.OpenXml: every element is a thin
 // wrapper over one OpenXml node of a .docx held in memory (one wrapper per node).
 // Sections: each section is a w:body of its own; blocks are w:p, w:tbl and block-level w:sdt

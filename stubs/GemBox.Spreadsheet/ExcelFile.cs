@@ -1,5 +1,5 @@
 // Replacement of the GemBox.Spreadsheet library, written for this project from the program's
-// calls (fdFunction.cs CodesCheck, fdFunction.4.cs CREATE_ComputoMetrico, CsvSolutionImporter.cs,
+// calls (fdFunction.cs CodesCheck, fdFunction.Billing.cs CREATE_ComputoMetrico, CsvSolutionImporter.cs,
 // ucReports.cs). It declares only the members the program uses and hands the workbook work on to
 // NPOI (HSSF for .xls, XSSF for .xlsx) and CSV reading to CsvHelper. Rows and cells are views by
 // position over the NPOI sheet. PDF and print: see PdfAndPrint.cs.

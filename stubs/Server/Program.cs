@@ -1,5 +1,5 @@
 // Plain stand-in for the cloud sign-in service, the product catalogue server and the software-update server,
-// written for this project from the program's calls (CloudConnection.cs, OctoConnection.cs, fdFunction.3.cs
+// written for this project from the program's calls (CloudConnection.cs, OctoConnection.cs, fdFunction.Helpers.cs
 // GET_SW_Update_Version/GET_SW_Update_File). It listens on 127.0.0.1 (port from the command line, default 8765),
 // answers those calls and nothing more from the files in its data folder, and keeps the tokens it issues
 // (random Guids) in memory.
