@@ -637,7 +637,7 @@ namespace Dorvalia
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "_Settings";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormSettings_FormClosing);
-            this.Load += new System.EventHandler(this.FormCalcolo_Load);
+            this.Load += new System.EventHandler(this.FormSettings_Load);
             this.pnlFill.ResumeLayout(false);
             this.pnlTitle.ResumeLayout(false);
             this.pnlMain.ResumeLayout(false);

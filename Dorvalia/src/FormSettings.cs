@@ -21,7 +21,7 @@ namespace Dorvalia
             InitializeComponent();
             this.designerControl = designerControl;
         }
-        private void FormCalcolo_Load(object sender, EventArgs e)
+        private void FormSettings_Load(object sender, EventArgs e)
         {
             try
             {

@@ -50,7 +50,7 @@ namespace Dorvalia
             }
         }
 
-        private void cfModuleLoads_Load(object sender, EventArgs e)
+        private void cfItemLoads_Load(object sender, EventArgs e)
         {
             try
             {
@@ -349,7 +349,7 @@ namespace Dorvalia
             this.Controls.Add(this.panel1);
             this.Name = "cfItemLoads";
             this.Size = new System.Drawing.Size(400, 40);
-            this.Load += new System.EventHandler(this.cfModuleLoads_Load);
+            this.Load += new System.EventHandler(this.cfItemLoads_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudAlarm)).EndInit();

@@ -234,7 +234,7 @@ namespace Dorvalia
             this.Name = "ucOverview";
             this.Size = new System.Drawing.Size(1566, 634);
             this.Load += new System.EventHandler(this.cfCluster_Load);
-            this.VisibleChanged += new System.EventHandler(this.ucBilling_VisibleChanged);
+            this.VisibleChanged += new System.EventHandler(this.ucOverview_VisibleChanged);
             this.pnlMain.ResumeLayout(false);
             this.pnlDispositivi.ResumeLayout(false);
             this.pnlModuli.ResumeLayout(false);

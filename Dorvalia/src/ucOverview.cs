@@ -388,7 +388,7 @@ namespace Dorvalia
         /// selection changed elsewhere. The returned Task is not awaited, so exceptions are handled
         /// only by the logging inside StructToForm.
         /// </summary>
-        private void ucBilling_VisibleChanged(object sender, EventArgs e)
+        private void ucOverview_VisibleChanged(object sender, EventArgs e)
         {
             if (((UserControl)sender).Visible)
             {
