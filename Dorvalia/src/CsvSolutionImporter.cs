@@ -829,14 +829,14 @@ namespace Dorvalia
                         // Assegna indice paramterico se disponibile campo potenza altoparlante
                         if (DispositivoCorrente.i_family == fdEnum.Family_Prod.SPIDEVICE && !string.IsNullOrEmpty(RigaCorrente[POWER].ToString()))
                         {
-                            double[] poweriLis = fdStatic.DicInt_SpeakerPwr[DispositivoCorrente.i_code];
-                            for (int i = 0; i < poweriLis.Length; i++)
+                            double[] powerList = fdStatic.DicInt_SpeakerPwr[DispositivoCorrente.i_code];
+                            for (int i = 0; i < powerList.Length; i++)
                             {
                                 // Power is matched exactly against the speaker's table; the index
                                 // stays unchanged when no entry matches, and a code missing from
                                 // DicInt_SpeakerPwr throws and the row is discarded.
                                 double power = Convert.ToDouble(RigaCorrente[POWER].ToString());
-                                if (poweriLis[i] == power)
+                                if (powerList[i] == power)
                                 {
                                     DispositivoCorrente.i_load_index = i;
                                     break;

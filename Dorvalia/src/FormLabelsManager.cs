@@ -68,16 +68,16 @@ namespace Dorvalia
                 // Clear removes the rows but keeps the columns, so the grid can be refilled after
                 // a reset or import.
                 table.Clear();
-                foreach (fdEnum.Codice_Prodotto barra in Enum.GetValues(typeof(fdEnum.Codice_Prodotto)))
+                foreach (fdEnum.Codice_Prodotto productCode in Enum.GetValues(typeof(fdEnum.Codice_Prodotto)))
                 {
-                    String s_code = fdFunction.GET_ProductInfo(barra, "code_internal");
-                    String s_price = fdFunction.GET_ProductInfo(barra, "price_internal");
-                    String s_code_String = fdFunction.GET_ProductInfo(barra, "code_string");
+                    String s_code = fdFunction.GET_ProductInfo(productCode, "code_internal");
+                    String s_price = fdFunction.GET_ProductInfo(productCode, "price_internal");
+                    String s_code_String = fdFunction.GET_ProductInfo(productCode, "code_string");
                     // Products with no internal code are not listed.
                     if (!String.IsNullOrEmpty(s_code))
                     {
                         DataRow r = table.NewRow();
-                        r[0] = barra.ToString();
+                        r[0] = productCode.ToString();
                         r[1] = s_code_String;
                         // The custom column stays blank when the stored internal code equals the
                         // factory label, so only real overrides show. For example, with factory
@@ -87,7 +87,7 @@ namespace Dorvalia
                         r[3] = s_price;
                         // Type holds the product class. The filters compare it with "STATION",
                         // "MODULE" and "DEVICE".
-                        r[4] = new fdStatic.CodeInfo(barra).clas;
+                        r[4] = new fdStatic.CodeInfo(productCode).clas;
                         table.Rows.Add(r);
                     }
                 }

@@ -290,8 +290,8 @@ namespace Dorvalia
                 Circuit ckt2 = currentModule.GET_LoopCircuit(1);
                 // The second argument false builds the alarm-case circuits; their results feed the
                 // alarm labels through sections 3 and 4.
-                Circuit camaxckt = currentModule.GET_LoopCircuit(0, false);
-                Circuit camaxckt2 = currentModule.GET_LoopCircuit(1, false);
+                Circuit alarmCkt = currentModule.GET_LoopCircuit(0, false);
+                Circuit alarmCkt2 = currentModule.GET_LoopCircuit(1, false);
 
                 //Single Alarm Standby
                 if (ckt != null)
@@ -314,20 +314,20 @@ namespace Dorvalia
                 lblValueVoltStBy1.Text = currentModule.GET_MinVoltage(1) > 0 ? currentModule.GET_MinVoltage(1).ToString("N2") : "0.00";
 
 
-                if (camaxckt != null)
+                if (alarmCkt != null)
                 {
                     OP op1 = new OP("3");
                     op1.ExportSimulationData += Simulation_Completed;
-                    op1.Run(camaxckt);
+                    op1.Run(alarmCkt);
                 }
                 lblValueVoltAlr0.Text = currentModule.GET_MinVoltage(2) > 0 ? currentModule.GET_MinVoltage(2).ToString("N2") : "0.00";
 
 
-                if (camaxckt2 != null)
+                if (alarmCkt2 != null)
                 {
                     OP op = new OP("4");
                     op.ExportSimulationData += Simulation_Completed;
-                    op.Run(camaxckt2);
+                    op.Run(alarmCkt2);
                 }
                 lblValueVoltAlr1.Text = currentModule.GET_MinVoltage(3) > 0 ? currentModule.GET_MinVoltage(3).ToString("N2") : "0.00";
 

@@ -94,11 +94,11 @@ namespace Dorvalia
             {
                 Button _mybtn = (Button)sender;
                 int _position = Convert.ToInt32(_mybtn.TabIndex);
-                FD_Module _ff = RAM_Globale.Instance.currentStation.ls_Modules.Find(x => x.i_position == _position && (x.i_type == fdEnum.Type_Prod.FPM || x.i_type == fdEnum.Type_Prod.FPAM));
+                FD_Module _plate = RAM_Globale.Instance.currentStation.ls_Modules.Find(x => x.i_position == _position && (x.i_type == fdEnum.Type_Prod.FPM || x.i_type == fdEnum.Type_Prod.FPAM));
                 string _tag = _mybtn.Tag.ToString();
 
                 // click su piastra
-                if (_ff == null || _ff.i_code == fdEnum.Codice_Prodotto.FPMNULL || _ff.i_code == fdEnum.Codice_Prodotto.FPMNULG)
+                if (_plate == null || _plate.i_code == fdEnum.Codice_Prodotto.FPMNULL || _plate.i_code == fdEnum.Codice_Prodotto.FPMNULG)
                 {
                     //click su piastra da inserire
                     var _tmpProdModule = fdStatic.DicLs_Module[fdEnum.Type_Prod.FPM];
@@ -110,8 +110,8 @@ namespace Dorvalia
                         // The existing plate, placeholder included, is removed before the new one
                         // is added, so each slot keeps at most one plate. Removing null when there
                         // is none has no effect.
-                        FD_Module _newm = RAM_Globale.Instance.currentStation.ls_Modules.Find(x => x.i_position == _position && (x.i_type == fdEnum.Type_Prod.FPM || x.i_type == fdEnum.Type_Prod.FPAM));
-                        RAM_Globale.Instance.currentStation.ls_Modules.Remove(_newm);
+                        FD_Module _oldPlate = RAM_Globale.Instance.currentStation.ls_Modules.Find(x => x.i_position == _position && (x.i_type == fdEnum.Type_Prod.FPM || x.i_type == fdEnum.Type_Prod.FPAM));
+                        RAM_Globale.Instance.currentStation.ls_Modules.Remove(_oldPlate);
                         RAM_Globale.Instance.currentStation.ls_Modules.Add(new FD_Module(_form.code, _position, _form.label, 1));
                     }
                     RAM_Globale.Instance.currentStation = Station;
@@ -342,8 +342,8 @@ namespace Dorvalia
                             // Slots per cabinet: 8 interface-module slots on MAX stations and 9
                             // otherwise, plus 2 plate slots. These strides turn a cabinet number
                             // into its first module slot.
-                            int addingIF = RAM_Globale.Instance.currentStation.i_family == fdEnum.Family_Prod.MAX ? 8 : 9;
-                            int addingFP = 2;
+                            int ifSlotsPerCabinet = RAM_Globale.Instance.currentStation.i_family == fdEnum.Family_Prod.MAX ? 8 : 9;
+                            int plateSlotsPerCabinet = 2;
                             if (fdFunction.SendMessage(3) == DialogResult.OK)
                             {
                                 // First throws if no device has this position. The exception ends
@@ -355,12 +355,12 @@ namespace Dorvalia
                                 // kinds number their slots apart, so the type tells the blocks
                                 // apart. Worked example, MAX with cabinet 2: interface slots 16 to
                                 // 23 (2*8 to 2*8+7) and plate slots 4 and 5 (2*2 and 2*2+1).
-                                var _tt = RAM_Globale.Instance.currentStation.ls_Modules.FindAll(dd => ((dd.i_type == fdEnum.Type_Prod.IFM || dd.i_type == fdEnum.Type_Prod.IFAM) && dd.i_position >= position * addingIF && dd.i_position < position * addingIF + addingIF) ||
-                                ((dd.i_type == fdEnum.Type_Prod.FPM || dd.i_type == fdEnum.Type_Prod.FPAM) && dd.i_position >= position * addingFP && dd.i_position < position * addingFP + addingFP));
+                                var _cabinetModules = RAM_Globale.Instance.currentStation.ls_Modules.FindAll(dd => ((dd.i_type == fdEnum.Type_Prod.IFM || dd.i_type == fdEnum.Type_Prod.IFAM) && dd.i_position >= position * ifSlotsPerCabinet && dd.i_position < position * ifSlotsPerCabinet + ifSlotsPerCabinet) ||
+                                ((dd.i_type == fdEnum.Type_Prod.FPM || dd.i_type == fdEnum.Type_Prod.FPAM) && dd.i_position >= position * plateSlotsPerCabinet && dd.i_position < position * plateSlotsPerCabinet + plateSlotsPerCabinet));
 
                                 // The matches are gathered first and removed afterwards, because
                                 // removing from ls_Modules while enumerating it would throw.
-                                foreach (var item in _tt)
+                                foreach (var item in _cabinetModules)
                                 {
                                     RAM_Globale.Instance.currentStation.ls_Modules.Remove(item);
                                 }
@@ -371,14 +371,14 @@ namespace Dorvalia
                                     // Interface modules in later cabinets move down one block. In
                                     // the MAX example, with cabinet 2 removed, a module at slot 24
                                     // or above moves down by 8, so 24 becomes 16.
-                                    if (item.i_position >= (position * addingIF + addingIF))
-                                        if (item.i_type == fdEnum.Type_Prod.IFM || item.i_type == fdEnum.Type_Prod.IFAM) { item.i_position -= addingIF; }
+                                    if (item.i_position >= (position * ifSlotsPerCabinet + ifSlotsPerCabinet))
+                                        if (item.i_type == fdEnum.Type_Prod.IFM || item.i_type == fdEnum.Type_Prod.IFAM) { item.i_position -= ifSlotsPerCabinet; }
 
                                     // Plates in later cabinets move down by 2. In the same
                                     // example, a plate at slot 6 or above moves back by 2, so 6
                                     // becomes 4.
-                                    if (item.i_position >= (position * addingFP + addingFP))
-                                        if (item.i_type == fdEnum.Type_Prod.FPM || item.i_type == fdEnum.Type_Prod.FPAM) { item.i_position -= addingFP; }
+                                    if (item.i_position >= (position * plateSlotsPerCabinet + plateSlotsPerCabinet))
+                                        if (item.i_type == fdEnum.Type_Prod.FPM || item.i_type == fdEnum.Type_Prod.FPAM) { item.i_position -= plateSlotsPerCabinet; }
                                 }
 
                                 // Prelevo dispositivi da aggiornare

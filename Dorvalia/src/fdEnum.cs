@@ -493,8 +493,8 @@ namespace Dorvalia
     /// <summary>
     /// Grouping key of three values, equal when all three are equal.
     /// </summary>
-    public class k<T1, T2, T3> : System.Tuple<T1, T2, T3>
+    public class GroupKey<T1, T2, T3> : System.Tuple<T1, T2, T3>
     {
-        public k(T1 a, T2 b, T3 c) : base(a, b, c) { }
+        public GroupKey(T1 a, T2 b, T3 c) : base(a, b, c) { }
     }
 }

@@ -22,7 +22,7 @@ namespace Dorvalia
                 {
                     foreach (FD_Device device in module.ls_Devices.FindAll(x => x.i_code == fdEnum.Codice_Prodotto.EWT100 || x.i_code == fdEnum.Codice_Prodotto.EWT100B))
                     {
-                        int mecitems = 0;
+                        int indexItems = 0;
                         foreach (FD_Device item in device.ls_accessories)
                         {
                             // Only accessories whose code is a key in DicInt_IndexUse count toward
@@ -33,21 +33,21 @@ namespace Dorvalia
                                 // device. For example, 6 accessories on a device with quantity 3
                                 // count as 2, and 5 on 3 count as 1. A device quantity of zero
                                 // throws, and that ends this method through the catch.
-                                mecitems = mecitems + item.i_number_stby / device.i_number_stby;
+                                indexItems = indexItems + item.i_number_stby / device.i_number_stby;
                             }
                         }
 
                         if (device.ls_accessories.Exists(x => x.i_code == fdEnum.Codice_Prodotto.XWT100 || x.i_code == fdEnum.Codice_Prodotto.XWT100B))
                         {
-                            int xwitems = 0;
+                            int xwtItems = 0;
                             foreach (FD_Device item in device.ls_accessories.FindAll(x => x.i_code == fdEnum.Codice_Prodotto.XWT100 || x.i_code == fdEnum.Codice_Prodotto.XWT100B))
                             {
-                                xwitems = xwitems + item.i_number_stby / device.i_number_stby;
+                                xwtItems = xwtItems + item.i_number_stby / device.i_number_stby;
                             }
 
                             // More than 15 expanders per device is an overload on its own,
                             // separate from the device limit below.
-                            if (xwitems > 15)
+                            if (xwtItems > 15)
                             {
                                 // The loop number is shown one-based, so position 0 appears as
                                 // loop 1.
@@ -58,7 +58,7 @@ namespace Dorvalia
                             // 64, 2 allow 96, and any other count allows 128. If the per-device
                             // division truncates the expander count to 0, this branch still
                             // applies the 128 limit.
-                            if ((xwitems == 1 && mecitems > 64) || (xwitems == 2 && mecitems > 96) || (xwitems != 1 && xwitems != 2 && mecitems > 128))
+                            if ((xwtItems == 1 && indexItems > 64) || (xwtItems == 2 && indexItems > 96) || (xwtItems != 1 && xwtItems != 2 && indexItems > 128))
                             {
                                 alerts.Add(new FD_Alert { TYPE = fdEnum.Alert.EWT_OVERLOAD, station = station, module = module, device = device, detail = GET_String("_LOOP") + (device.i_position + 1) + " " });
                             }
@@ -66,7 +66,7 @@ namespace Dorvalia
                         else
                         {
                             // With no expander accessory at all, the limit is 32.
-                            if (mecitems > 32)
+                            if (indexItems > 32)
                             {
                                 alerts.Add(new FD_Alert { TYPE = fdEnum.Alert.EWT_OVERLOAD, station = station, module = module, device = device, detail = GET_String("_LOOP") + (device.i_position + 1) + " " });
                             }

@@ -27,7 +27,7 @@ namespace Dorvalia
             try
             {
                 Int32[] notSupply = { 0, 0 };
-                Int32[] supply = { 0, 0 };
+                Int32[] cableLength = { 0, 0 };
                 FD_Device[] ipg = { null, null };
                 Int32[] numberMaxDevIpgCable = { 10, 10 };
 
@@ -39,7 +39,7 @@ namespace Dorvalia
                         {
                             if (dev.i_type == fdEnum.Type_Prod.CABLE_IPG)
                             {
-                                supply[i] += dev.i_number_stby;
+                                cableLength[i] += dev.i_number_stby;
                                 ipg[i] = dev;
                             }
 
@@ -63,7 +63,7 @@ namespace Dorvalia
 
                     foreach (int x in fdStatic.DicInt_MaxIpgCable.Keys)
                     {
-                        if (supply[i] <= x)
+                        if (cableLength[i] <= x)
                         {
                             numberMaxDevIpgCable[i] = fdStatic.DicInt_MaxIpgCable[x];
                             break;
@@ -222,9 +222,9 @@ namespace Dorvalia
                 {
                     using (Stream reader = response.GetResponseStream())
                     {
-                        using (StreamReader recidev = new StreamReader(reader))
+                        using (StreamReader streamReader = new StreamReader(reader))
                         {
-                            return recidev.EndOfStream;
+                            return streamReader.EndOfStream;
                         }
                     }
                 }
@@ -252,11 +252,11 @@ namespace Dorvalia
                     using (Stream reader = response.GetResponseStream())
                     {
 
-                        using (StreamReader recidev = new StreamReader(reader))
+                        using (StreamReader streamReader = new StreamReader(reader))
                         {
-                            while (!recidev.EndOfStream)
+                            while (!streamReader.EndOfStream)
                             {
-                                var line = recidev.ReadLine();
+                                var line = streamReader.ReadLine();
                                 ls.Add(line);
                             }
                         }

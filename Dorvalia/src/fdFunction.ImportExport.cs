@@ -71,9 +71,9 @@ namespace Dorvalia
                                 // The first element is used as the new report name and the second
                                 // as the destination folder. The folder is moved, not copied, so
                                 // it leaves the import area.
-                                String[] NEws = fdFunction.SearchSavingFolderName(s.i_report, fdStatic.FOLDER_BILL + "\\" + s.i_report);
-                                s.i_report = NEws[0];
-                                Directory.Move($"{_ImportPathname}\\{s.i_id}\\Reports", NEws[1]);
+                                String[] reportTarget = fdFunction.SearchSavingFolderName(s.i_report, fdStatic.FOLDER_BILL + "\\" + s.i_report);
+                                s.i_report = reportTarget[0];
+                                Directory.Move($"{_ImportPathname}\\{s.i_id}\\Reports", reportTarget[1]);
                             }
                             fdDatabase.SAVE_Solution(s, true);
                         }

@@ -402,7 +402,7 @@ namespace Dorvalia
                             // Alerts with the same station id, alert type and detail are merged,
                             // and only the first of each group is printed. GET_AlertList is
                             // evaluated again here instead of reusing the earlier count.
-                            foreach (var elemento in GET_AlertList(fd_Cluster).GroupBy(x => new k<Guid, Alert, string>(x.station?.i_id ?? Guid.Empty, x.TYPE, x.detail)).Select(x => x.First()))
+                            foreach (var elemento in GET_AlertList(fd_Cluster).GroupBy(x => new GroupKey<Guid, Alert, string>(x.station?.i_id ?? Guid.Empty, x.TYPE, x.detail)).Select(x => x.First()))
                             {
                                 var p = new Paragraph(document_finale);
 

@@ -835,10 +835,10 @@ namespace Dorvalia
             {
                 if (cluster == null) return;
                 int ultraNumber = cluster.GET_StationNumber(fdEnum.Family_Prod.ULTRA);
-                int previdiaCodes = cluster.GET_StationNumber(fdEnum.Codice_Prodotto.PREVIDIAULTRA216) + cluster.GET_StationNumber(fdEnum.Codice_Prodotto.PREVIDIAULTRA216R);
+                int ultra216Number = cluster.GET_StationNumber(fdEnum.Codice_Prodotto.PREVIDIAULTRA216) + cluster.GET_StationNumber(fdEnum.Codice_Prodotto.PREVIDIAULTRA216R);
                 // ULTRA stations that are not PREVIDIAULTRA216 or PREVIDIAULTRA216R. For example,
                 // 5 ULTRA stations with 2 of those codes give 3.
-                int previdiaULTRAVOX_DN = ultraNumber - previdiaCodes;
+                int otherUltraNumber = ultraNumber - ultra216Number;
                 int maxNumber = cluster.GET_StationNumber(fdEnum.Family_Prod.MAX);
                 // A digital interface is any station of the MAX or ULTRA family.
                 int digitalInterfaces = maxNumber + ultraNumber;
@@ -874,7 +874,7 @@ namespace Dorvalia
                         // IDANET is required on VOX stations only when more than one such ULTRA
                         // station exists. The check runs inside the station loop, so it applies to
                         // every station in the cluster, not just MAX/ULTRA ones.
-                        if (previdiaULTRAVOX_DN > 1)
+                        if (otherUltraNumber > 1)
                         {
                             if (station.i_code == fdEnum.Codice_Prodotto.PREVIDIAVOX || station.i_code == fdEnum.Codice_Prodotto.PREVIDIAVOXR || station.i_code == fdEnum.Codice_Prodotto.PREVIDIAULTRAVOX || station.i_code == fdEnum.Codice_Prodotto.PREVIDIAULTRAVOXR)
                             {
@@ -907,7 +907,7 @@ namespace Dorvalia
                                 {
                                     // Clusters made only of ULTRA stations without the
                                     // PREVIDIAULTRA216 codes never get this alert.
-                                    if (maxNumber != 0 || previdiaCodes != 0)
+                                    if (maxNumber != 0 || ultra216Number != 0)
                                         alerts.Add(new FD_Alert() { TYPE = fdEnum.Alert.HORNET_NUMBER, cluster = cluster });
                                 }
                             }

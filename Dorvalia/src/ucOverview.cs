@@ -163,13 +163,13 @@ namespace Dorvalia
 
                             if (RAM_Globale.Instance.currentModule == null)
                             {
-                                foreach (FD_Module k in RAM_Globale.Instance.currentStation.ls_Modules)
+                                foreach (FD_Module stationModule in RAM_Globale.Instance.currentStation.ls_Modules)
                                 {
                                     // Modules with a negative position are never shown, both when
                                     // listing all modules and when one module is selected.
-                                    if (k.i_position > -1)
+                                    if (stationModule.i_position > -1)
                                     {
-                                        await AddModule(k);
+                                        await AddModule(stationModule);
                                     }
                                 }
                             }

@@ -608,23 +608,23 @@ namespace PipeStudio
         public List<T_PipeNode> GET_EmptyEndCap()
         {
             List<T_PipeNode> list_node = GET_Node_Preorder_List(null);
-            List<T_PipeNode> wild_cap = new List<T_PipeNode>();
+            List<T_PipeNode> openPipes = new List<T_PipeNode>();
             try
             {
                 foreach (T_PipeNode n in list_node)
                 {
                     // PVC pipes with nothing attached on outlet 0 count as open ends.
-                    if (n.TYPE == PipeEnum.NodeType.N_PVC_PIPE && n.next[0] == null) wild_cap.Add(n);
+                    if (n.TYPE == PipeEnum.NodeType.N_PVC_PIPE && n.next[0] == null) openPipes.Add(n);
                 }
             }
             catch (Exception e) { logger.Error(e.Message); }
-            return wild_cap;
+            return openPipes;
         }
 
         public List<T_PipeNode> GET_EmptyT()
         {
             List<T_PipeNode> list_node = GET_Node_Preorder_List(null);
-            List<T_PipeNode> wild_cap = new List<T_PipeNode>();
+            List<T_PipeNode> emptyTees = new List<T_PipeNode>();
             try
             {
                 foreach (T_PipeNode n in list_node)
@@ -632,12 +632,12 @@ namespace PipeStudio
                     if (n.TYPE == PipeEnum.NodeType.N_FITTING_T)
                     {
                         if (n.next.ToList().FindAll(x => { return x == null; }).Count > 0)
-                            wild_cap.Add(n);
+                            emptyTees.Add(n);
                     }
                 }
             }
             catch (Exception e) { logger.Error(e.Message); }
-            return wild_cap;
+            return emptyTees;
         }
 
 
