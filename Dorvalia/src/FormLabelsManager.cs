@@ -208,7 +208,7 @@ namespace Dorvalia
                     // case-insensitive substring test on the factory label or the custom code.
                     if (String.IsNullOrEmpty(tbFind.Text))
                     { r.Visible = true; }
-                    else if (r.Cells[1].Value.ToString().ToLower().Contains(tbFind.Text.ToString().ToLower()) || r.Cells[2].Value.ToString().ToLower().Contains(tbFind.Text.ToString().ToLower()))
+                    else if (r.Cells[1].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()) || r.Cells[2].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()))
                     { r.Visible = true; }
                     else
                     { CurrencyManager currencyManager1 = (CurrencyManager)BindingContext[dgvLabels.DataSource]; currencyManager1.SuspendBinding(); r.Visible = false; currencyManager1.ResumeBinding(); }

@@ -102,7 +102,7 @@ namespace Dorvalia
                     // selection is cleared.
                     bool prevUpdate = this.canUpdate;
                     this.canUpdate = false;
-                    this.cbSection.SelectedIndex = fd != null ? this.cbSection.FindString(fd.i_code_string.ToString()) : 0;
+                    this.cbSection.SelectedIndex = fd != null ? this.cbSection.FindString(fd.i_code_string) : 0;
                     // Cable length is kept in the device's i_number_stby. Without a cable device
                     // the length goes back to 1, the minimum of nudLen.
                     this.nudLen.Value = fd != null ? fd.i_number_stby : 1;

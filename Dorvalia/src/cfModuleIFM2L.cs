@@ -75,7 +75,7 @@ namespace Dorvalia
                 FD_Device lp = RAM_Globale.Instance.currentModule.ls_Devices.Find(x => x.i_position == RAM_Globale.Instance.currentSubModule && x.i_type == fdEnum.Type_Prod.CABLE_LOOP);
                 bool wasUpdating = canUpdate;
                 canUpdate = false;
-                cbSection.SelectedIndex = lp != null ? cbSection.FindString(lp.i_code_string.ToString()) : 0;
+                cbSection.SelectedIndex = lp != null ? cbSection.FindString(lp.i_code_string) : 0;
                 // The cable device stores its length in i_number_stby; with no cable the length
                 // falls back to 1, the spinner's minimum.
                 nudLen.Value = lp != null ? lp.i_number_stby : 1;

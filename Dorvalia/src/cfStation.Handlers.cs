@@ -93,7 +93,7 @@ namespace Dorvalia
             try
             {
                 Button _mybtn = (Button)sender;
-                int _position = Convert.ToInt32(_mybtn.TabIndex);
+                int _position = _mybtn.TabIndex;
                 FD_Module _plate = RAM_Globale.Instance.currentStation.ls_Modules.Find(x => x.i_position == _position && (x.i_type == fdEnum.Type_Prod.FPM || x.i_type == fdEnum.Type_Prod.FPAM));
                 string _tag = _mybtn.Tag.ToString();
 
@@ -217,7 +217,7 @@ namespace Dorvalia
             try
             {
                 Button _mybtn = (Button)sender;
-                int _position = Convert.ToInt32(_mybtn.TabIndex);
+                int _position = _mybtn.TabIndex;
                 // On leave, the hover colour stays only on the slot of the selected module, so the
                 // selection stays visible.
                 _mybtn.BackColor = RAM_Globale.Instance.currentModule != null && RAM_Globale.Instance.currentModule.i_position == _position ? Color.LightBlue : Color.Transparent;
@@ -237,7 +237,7 @@ namespace Dorvalia
                 Button _mybtn = (Button)sender;
                 // TabIndex is the slot number here as well, and clicking an empty PSU slot adds
                 // IFAMPSU directly with no picker.
-                int _position = Convert.ToInt32(_mybtn.TabIndex.ToString());
+                int _position = _mybtn.TabIndex;
                 RAM_Globale.Instance.currentStation = Station;
 
                 if (Station.ls_Modules.Find(x => x.i_position == _position && (x.i_type == fdEnum.Type_Prod.IFM || x.i_type == fdEnum.Type_Prod.IFAM)) != null)
@@ -504,7 +504,7 @@ namespace Dorvalia
                     Point _p2 = (sender as Control).PointToScreen(_p1);
 
                     RAM_Globale.Instance.currentStation = Station;
-                    int position = Convert.ToInt32(_current_button.TabIndex);
+                    int position = _current_button.TabIndex;
                     // The menu carries the clicked button's Tag and slot. cmbMenu_ItemClicked
                     // reads them back, because the handler has no other link to the button.
                     cmbMenu.Tag = _current_button.Tag;

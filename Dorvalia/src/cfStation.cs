@@ -357,7 +357,7 @@ namespace Dorvalia
                                 {
                                     if (devMod.i_type == fdEnum.Type_Prod.FPM && devMod.i_position < 100)
                                     {
-                                        fpmModules[(int)devMod.i_position].BackgroundImage = new fdStatic.CodeInfo(devMod.i_code).image;
+                                        fpmModules[devMod.i_position].BackgroundImage = new fdStatic.CodeInfo(devMod.i_code).image;
                                     }
                                 }
 
@@ -491,11 +491,11 @@ namespace Dorvalia
                                     // above.
                                     if (m.i_type == fdEnum.Type_Prod.FPAM || m.i_type == fdEnum.Type_Prod.FPM)
                                     {
-                                        fpamModules[(int)m.i_position].BackgroundImage = new fdStatic.CodeInfo(m.i_code).image;
+                                        fpamModules[m.i_position].BackgroundImage = new fdStatic.CodeInfo(m.i_code).image;
                                     }
                                     if (m.i_type == fdEnum.Type_Prod.IFAM || m.i_type == fdEnum.Type_Prod.IFM)
                                     {
-                                        ifamModules[(int)m.i_position].BackgroundImage = new fdStatic.CodeInfo(m.i_code).image;
+                                        ifamModules[m.i_position].BackgroundImage = new fdStatic.CodeInfo(m.i_code).image;
                                     }
                                 }
                             }

@@ -276,8 +276,8 @@ namespace Dorvalia
                                                             // The longer "detail" placeholder is replaced before
                                                             // the shorter one, so neither replacement touches
                                                             // the other's text.
-                                                            Blocco2.Content.Replace("@DEVICE LOOP VOLTAGE detail", AL.description.ToString());
-                                                            Blocco2.Content.Replace("@DEVICE_LOOP_VOLTAGE", AL.title.ToString());
+                                                            Blocco2.Content.Replace("@DEVICE LOOP VOLTAGE detail", AL.description);
+                                                            Blocco2.Content.Replace("@DEVICE_LOOP_VOLTAGE", AL.title);
                                                             Blocco.Blocks.Add(Blocco2);
                                                         }
 

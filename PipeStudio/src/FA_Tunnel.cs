@@ -133,7 +133,7 @@ namespace PipeStudio
                                     }
                                     else
                                     {
-                                        billingItems[PipeEnum.NodeType.A_CLIP] = (double)n_clip;
+                                        billingItems[PipeEnum.NodeType.A_CLIP] = n_clip;
                                     }
                                 }
                                 if (n_joint != 0)
