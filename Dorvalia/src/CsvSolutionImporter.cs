@@ -1013,10 +1013,9 @@ namespace Dorvalia
         {
             try
             {
-                var stationRows = validData.AsEnumerable()
+                return validData.AsEnumerable()
                     .Where(r => r[PRODUCT_CLASS].ToString() == fdEnum.Class_Prod.STATION.ToString())
                     .ToList();
-                return stationRows;
             }
             catch (Exception ex)
             {

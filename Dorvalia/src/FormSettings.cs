@@ -34,8 +34,7 @@ namespace Dorvalia
                 String file = fdStatic.FILE_CHANGELOG;
                 if (System.IO.File.Exists(file))
                 {
-                    String txt = System.IO.File.ReadAllText(file);
-                    this.tbChangelog.Text = txt;
+                    this.tbChangelog.Text = System.IO.File.ReadAllText(file);
                 }
 
 

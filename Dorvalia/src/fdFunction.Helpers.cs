@@ -256,8 +256,7 @@ namespace Dorvalia
                         {
                             while (!streamReader.EndOfStream)
                             {
-                                var line = streamReader.ReadLine();
-                                ls.Add(line);
+                                ls.Add(streamReader.ReadLine());
                             }
                         }
                     }

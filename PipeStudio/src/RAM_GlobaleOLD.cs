@@ -131,9 +131,7 @@ namespace PipeStudio
 			if (reader.Value == null) return null;
 
 			string s = (string)reader.Value;
-			Point3D[] retVal = JsonConvert.DeserializeObject<Point3D[]>(s);
-
-			return retVal;
+			return JsonConvert.DeserializeObject<Point3D[]>(s);
 		}
 	}
 
