@@ -283,7 +283,7 @@ namespace Dorvalia
                             {
                                 RAM_Globale.Instance.i_cloud_user = resp.Data.Username;
                                 RAM_Globale.Instance.i_role = resp.Data.Role;
-                                fdFunction.SET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS_DIR, "SETTINGS", "TOKEN",
+                                fdFunction.SET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS, "SETTINGS", "TOKEN",
                                     fdFunction.GET_EncryptString(resp.Data.Token));
                             }
                         } catch (Exception){return 0;}

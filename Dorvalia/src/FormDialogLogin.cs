@@ -109,13 +109,13 @@ namespace Dorvalia
                             // If writing fails and the settings file does not exist yet, the
                             // config file is copied into its place. The user name is not written
                             // on that attempt.
-                            fdFunction.SET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS_DIR, "SETTINGS", "USER", RAM_Globale.Instance.i_cloud_user);
+                            fdFunction.SET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS, "SETTINGS", "USER", RAM_Globale.Instance.i_cloud_user);
                         }
                         catch (Exception)
                         {
                             //Check First Start
-                            if (!File.Exists(fdStatic.FILE_LOCAL_SETTINGS_DIR))
-                                File.Copy(fdStatic.FILE_CONFIG, fdStatic.FILE_LOCAL_SETTINGS_DIR);
+                            if (!File.Exists(fdStatic.FILE_LOCAL_SETTINGS))
+                                File.Copy(fdStatic.FILE_CONFIG, fdStatic.FILE_LOCAL_SETTINGS);
                         }
 
                         // Closing with OK tells the caller that sign-in succeeded. The code after
@@ -137,11 +137,11 @@ namespace Dorvalia
                     {
                         // Errors from reading, decrypting or the remote logout are only logged.
                         // The local token below is cleared either way.
-                        string token = fdFunction.GET_DecryptString(fdFunction.GET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS_DIR, "SETTINGS", "TOKEN"));
+                        string token = fdFunction.GET_DecryptString(fdFunction.GET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS, "SETTINGS", "TOKEN"));
                         cloud.GET_Logout(token);
                     }
                     catch (Exception ex) { LogManager.GetCurrentClassLogger().Error(ex); }
-                    fdFunction.SET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS_DIR, "SETTINGS", "TOKEN", "");
+                    fdFunction.SET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS, "SETTINGS", "TOKEN", "");
                     lblRes.Invoke(new MethodInvoker(() => { lblRes.Text = fdFunction.GET_String("_User logged out"); }));
 
                     // The form is rebuilt in place, and the dialog stays open after signing out.

@@ -232,7 +232,7 @@ namespace Dorvalia
 
                     if (File.Exists(fdStatic.FSD_DEVICE_INFO))
                     { File.Delete(fdStatic.FSD_DEVICE_INFO); }
-                    File.Copy(fdStatic.FILE_CODES_DIR, fdStatic.FSD_DEVICE_INFO, true);
+                    File.Copy(fdStatic.FILE_CODES, fdStatic.FSD_DEVICE_INFO, true);
 
                     RiempiTable();
                     dgvLabels.Refresh();

@@ -57,7 +57,7 @@ namespace Dorvalia
                 _RAM_GLOBALE.i_language = (fdEnum.Language)this.cbLenguage.SelectedValue;
                 _RAM_GLOBALE.RiempiTraduction();
 
-                IniParser ini_local_settings = new IniParser(fdStatic.FILE_LOCAL_SETTINGS_DIR, false);
+                IniParser ini_local_settings = new IniParser(fdStatic.FILE_LOCAL_SETTINGS, false);
                 ini_local_settings.AddSetting("SETTINGS", "LANG", Convert.ToDouble(this.cbLenguage.SelectedValue).ToString());
                 ini_local_settings.SaveSettings();
 

@@ -107,7 +107,7 @@ namespace Dorvalia
         {
             try
             {
-                string token = fdFunction.GET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS_DIR, "SETTINGS", "TOKEN");
+                string token = fdFunction.GET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS, "SETTINGS", "TOKEN");
                 token = fdFunction.GET_DecryptString(token);
                 if (!string.IsNullOrEmpty(token))
                 {
@@ -210,7 +210,7 @@ namespace Dorvalia
             {
                 // The codes file is always overwritten, while the report templates and local
                 // settings are copied only when missing, so user edits to them survive restarts.
-                File.Copy(fdStatic.FILE_CODES_DIR, fdStatic.FSD_DEVICE_INFO, true);
+                File.Copy(fdStatic.FILE_CODES, fdStatic.FSD_DEVICE_INFO, true);
                 if (!File.Exists(fdStatic.FILE_TEMPLATE_BILLING_REPORT))
                 {
                     File.Copy(fdStatic.FILE_BILLINGEN, fdStatic.FILE_TEMPLATE_BILLING_REPORT);
@@ -225,9 +225,9 @@ namespace Dorvalia
                     File.Copy(fdStatic.FILE_CABLESEN, fdStatic.FILE_TEMPLATE_CABLES_REPORT);
                 }
 
-                if (!File.Exists(fdStatic.FILE_LOCAL_SETTINGS_DIR))
+                if (!File.Exists(fdStatic.FILE_LOCAL_SETTINGS))
                 {
-                    File.Copy(fdStatic.FILE_CONFIG, fdStatic.FILE_LOCAL_SETTINGS_DIR);
+                    File.Copy(fdStatic.FILE_CONFIG, fdStatic.FILE_LOCAL_SETTINGS);
                 }
                 // Tables are created after the files are copied. An exception in any copy skips
                 // table creation, because both share one try block.

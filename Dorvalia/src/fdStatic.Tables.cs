@@ -72,7 +72,7 @@ namespace Dorvalia
             FSD_DEVICE_INFO = FOLDER_DB + "Catalogue.db";
             FILE_AUTOSAVE = FOLDER_DB + "Autosave.ifd";
             FILE_UPDATE = FOLDER_UPDATE + "update.ini";
-            FILE_LOCAL_SETTINGS_DIR = FOLDER_CONFIG + "settings.ini";
+            FILE_LOCAL_SETTINGS = FOLDER_CONFIG + "settings.ini";
             FILE_CODES_INI = FOLDER_CONFIG + "codes.ini";
             FILE_TEMPLATE_BILLING_REPORT = FOLDER_CONFIG + "billing.xls";
             FILE_TEMPLATE_LOADS_REPORT = FOLDER_CONFIG + "loads.docx";
@@ -85,7 +85,7 @@ namespace Dorvalia
         /// </summary>
         private static void SET_ConfigFiles(string config_dir)
         {
-            FILE_CODES_DIR = config_dir + "Catalogue.db";
+            FILE_CODES = config_dir + "Catalogue.db";
             FILE_CONFIG = config_dir + "settings.ini";
             FILE_CHANGELOG = config_dir + "changelog.txt";
             FOLDER_LANGUAGE_DIR = config_dir + @"language\";

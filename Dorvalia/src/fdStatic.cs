@@ -42,9 +42,9 @@ namespace Dorvalia
         public static string FSD_DEVICE_INFO;
         public static string FILE_UPDATE;
         /// <summary>
-        /// Path of the local settings folder.
+        /// Path of the local settings file.
         /// </summary>
-        public static string FILE_LOCAL_SETTINGS_DIR; 
+        public static string FILE_LOCAL_SETTINGS; 
         /// <summary>
         /// Report templates for billing, loads and cables, one per report kind.
         /// </summary>
@@ -64,7 +64,7 @@ namespace Dorvalia
 
         public static string  FOLDER_MODEL; 
         public static string  BILL_MODEL_DB; 
-        public static string  FILE_CODES_DIR; 
+        public static string  FILE_CODES; 
         public static string  FILE_CONFIG;
         
         // NAMES

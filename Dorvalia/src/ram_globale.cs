@@ -79,7 +79,7 @@ namespace Dorvalia
             {
                 if (string.IsNullOrEmpty(this._cloud_user))
                 {
-                    this._cloud_user = fdFunction.GET_STR_INIFILE(Dorvalia.fdStatic.FILE_LOCAL_SETTINGS_DIR, "SETTINGS", "USER").ToLower();
+                    this._cloud_user = fdFunction.GET_STR_INIFILE(Dorvalia.fdStatic.FILE_LOCAL_SETTINGS, "SETTINGS", "USER").ToLower();
                 }
                 return this._cloud_user;
             }
@@ -98,7 +98,7 @@ namespace Dorvalia
             // construction never fails on the settings file.
             try
             {
-                this.i_language = (fdEnum.Language)fdFunction.GET_INT_INIFILE(fdStatic.FILE_LOCAL_SETTINGS_DIR, "SETTINGS", "LANG");
+                this.i_language = (fdEnum.Language)fdFunction.GET_INT_INIFILE(fdStatic.FILE_LOCAL_SETTINGS, "SETTINGS", "LANG");
             }
             catch (Exception e)
             {

@@ -56,9 +56,9 @@ namespace PipeStudio
         public static string FOLDER_WORKING_DIR = System.AppDomain.CurrentDomain.BaseDirectory;     // Directory applicazione
         public static string FOLDER_CONFIG_DIR  = FOLDER_WORKING_DIR + @"config\";                  // Cartella con i file di configurazione
         /// <summary>
-        /// This holds the full path of catalog.ini inside the config folder, not a folder.
+        /// This holds the full path of catalog.ini inside the config folder.
         /// </summary>
-        public static string FILE_CATALOG_DIR   = FOLDER_CONFIG_DIR + @"catalog.ini";               // File catalogo gradiente di riferimento
+        public static string FILE_CATALOG   = FOLDER_CONFIG_DIR + @"catalog.ini";               // File catalogo gradiente di riferimento
 
         //--------------------------------------------------
         // DIZIONARI dl dati di testo

@@ -41,8 +41,8 @@ namespace Dorvalia.Tests
         public void Startup_puts_folders_catalogue_solutions_tables_and_translations_in_place()
         {
             Assert.True(Directory.Exists(fdStatic.FOLDER_TEMP_IMPORT) && Directory.Exists(fdStatic.FOLDER_BILL));
-            Assert.Equal(new FileInfo(fdStatic.FILE_CODES_DIR).Length, new FileInfo(fdStatic.FSD_DEVICE_INFO).Length);
-            Assert.Equal("0", fdFunction.GET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS_DIR, "SETTINGS", "LANG"));
+            Assert.Equal(new FileInfo(fdStatic.FILE_CODES).Length, new FileInfo(fdStatic.FSD_DEVICE_INFO).Length);
+            Assert.Equal("0", fdFunction.GET_STR_INIFILE(fdStatic.FILE_LOCAL_SETTINGS, "SETTINGS", "LANG"));
 
             List<string> tables = new List<string>();
             using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + fdStatic.FSD_SolutionDB + ";Version=3;"))
