@@ -554,6 +554,28 @@ namespace Dorvalia
             }
         }
 
+        /// <summary>
+        /// Builds the device of a loop or EVAC line row. A row whose quantity or position is not a
+        /// number is discarded with error 0, taken out of DispositiviCentrale, and gives null.
+        /// </summary>
+        private FD_Device GET_LineDevice(DataRow RigaCorrente, List<DataRow> DispositiviCentrale)
+        {
+            Enum.TryParse(RigaCorrente[PRODUCT_CODE].ToString(), out fdEnum.Codice_Prodotto codiceProdotto);
+            try
+            {
+                // Even loop positions set 1 for the device's third argument and odd positions
+                // set 0.
+                return new FD_Device(codiceProdotto, int.Parse(RigaCorrente[QUANTITY].ToString()), int.Parse(RigaCorrente[POSITION_LOOP].ToString()) % 2 == 0 ? 1 : 0, 1);
+            }
+            catch (Exception ex)
+            {
+                SET_DiscardData(RigaCorrente, 0);
+                DispositiviCentrale.Remove(RigaCorrente);
+                NLog.LogManager.GetCurrentClassLogger().Info(ex, "Error while reading a device row.");
+                return null;
+            }
+        }
+
         private void SET_DeviceToIFM2L(List<DataRow> dispositivi, FD_Module modulo, List<DataRow> DispositiviCentrale)
         {
             try
@@ -569,20 +591,8 @@ namespace Dorvalia
                 foreach (var RigaCorrente in dispositivi)
                 {
                     bool CorenteIsLast = RigaCorrente == RigaLDCorrente;
-                    Enum.TryParse(RigaCorrente[PRODUCT_CODE].ToString(), out fdEnum.Codice_Prodotto codiceProdotto);
-                    // Even loop positions set 1 for the device's third argument and odd positions
-                    // set 0.
-                    try
-                    {
-                        DispositivoCorrente = new FD_Device(codiceProdotto, int.Parse(RigaCorrente[QUANTITY].ToString()), int.Parse(RigaCorrente[POSITION_LOOP].ToString()) % 2 == 0 ? 1 : 0, 1);
-                    }
-                    catch (Exception ex)
-                    {
-                        SET_DiscardData(RigaCorrente, 0);
-                        DispositiviCentrale.Remove(RigaCorrente);
-                        NLog.LogManager.GetCurrentClassLogger().Info(ex, "Error in SET_DeviceToIFM2L while reading a device row.");
-                        continue;
-                    }
+                    DispositivoCorrente = GET_LineDevice(RigaCorrente, DispositiviCentrale);
+                    if (DispositivoCorrente == null) continue;
 
                     if (DispositivoCorrente.i_type == fdEnum.Type_Prod.ACCESSORY)
                     {
@@ -872,18 +882,8 @@ namespace Dorvalia
                 foreach (var RigaCorrente in dispositivi)
                 {
                     bool CorenteIsLast = RigaCorrente == RigaLDCorrente;
-                    Enum.TryParse(RigaCorrente[PRODUCT_CODE].ToString(), out fdEnum.Codice_Prodotto codiceProdotto);
-                    try
-                    {
-                        DispositivoCorrente = new FD_Device(codiceProdotto, int.Parse(RigaCorrente[QUANTITY].ToString()), int.Parse(RigaCorrente[POSITION_LOOP].ToString()) % 2 == 0 ? 1 : 0, 1);
-                    }
-                    catch (Exception ex)
-                    {
-                        SET_DiscardData(RigaCorrente, 0);
-                        DispositiviCentrale.Remove(RigaCorrente);
-                        NLog.LogManager.GetCurrentClassLogger().Info(ex, "Error in SET_DeviceToIFAMEVAC while reading a device row.");
-                        continue;
-                    }
+                    DispositivoCorrente = GET_LineDevice(RigaCorrente, DispositiviCentrale);
+                    if (DispositivoCorrente == null) continue;
 
                     if (DispositivoCorrente.i_type == fdEnum.Type_Prod.ACCESSORY)
                     {
