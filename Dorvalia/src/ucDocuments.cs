@@ -133,14 +133,7 @@ namespace Dorvalia
                 {
                     lblDetail.Text = fdFunction.GET_String("_no documents found");
 
-                    // SWITCH LOADING LAYER
-                    pbLoading.Visible = false;
-                    cbDatasheet.Visible = true;
-                    cbInstaller.Visible = true;
-                    cbManuals.Visible = true;
-                    cbCertification.Visible = true;
-                    cbCad.Visible = true;
-                    btnGenerate.Enabled = true;
+                    SET_ShowChoices();
                     return;
                 }
 
@@ -293,16 +286,24 @@ namespace Dorvalia
             {
                 logger.Error(ex.Message);
 
-                // SWITCH LOADING LAYER
                 lblDetail.Text = ex.Message;
-                pbLoading.Visible = false;
-                cbDatasheet.Visible = true;
-                cbInstaller.Visible = true;
-                cbManuals.Visible = true;
-                cbCertification.Visible = true;
-                cbCad.Visible = true;
-                btnGenerate.Enabled = true;
+                SET_ShowChoices();
             }
+        }
+
+        /// <summary>
+        /// SWITCH LOADING LAYER: hides the spinner and gives the checkboxes and Generate back, so
+        /// the user can try again.
+        /// </summary>
+        private void SET_ShowChoices()
+        {
+            pbLoading.Visible = false;
+            cbDatasheet.Visible = true;
+            cbInstaller.Visible = true;
+            cbManuals.Visible = true;
+            cbCertification.Visible = true;
+            cbCad.Visible = true;
+            btnGenerate.Enabled = true;
         }
 
         /// <summary>
