@@ -538,9 +538,10 @@ namespace Dorvalia
 
                     foreach (var pair in ini_parser.GetAllSettings("PRICES"))
                     {
-                        // PRICES keys are product codes. The value must parse as a double in the
-                        // current culture, otherwise the catch skips the rest.
-                        UpdatePriceDouble(pair.Key, Convert.ToDouble(pair.Value));
+                        // PRICES keys are product codes. The value is written as the catalogue
+                        // shows it, with a dot, so it is read with the invariant culture; one that
+                        // does not parse makes the catch skip the rest.
+                        UpdatePriceDouble(pair.Key, Convert.ToDouble(pair.Value, System.Globalization.CultureInfo.InvariantCulture));
                     }
                 }
             }

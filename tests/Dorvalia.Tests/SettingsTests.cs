@@ -32,12 +32,18 @@ namespace Dorvalia.Tests
             File.Delete(fdStatic.FILE_CODES_INI);
         }
 
+        /// <summary>
+        /// On a machine whose culture writes decimals with a comma the price is typed as the grid
+        /// shows prices, with a dot.
+        /// </summary>
         [Fact]
         public void A_custom_code_and_price_saved_in_the_labels_manager_show_again()
         {
             (fdEnum.Codice_Prodotto code, string factory) = Product(fdEnum.Class_Prod.STATION);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             try
             {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("it-IT");
                 using (Answer<Form>(f => f.DialogResult = DialogResult.OK))
                 using (FormLabelsManager form = new FormLabelsManager())
                 {
@@ -66,6 +72,7 @@ namespace Dorvalia.Tests
             }
             finally
             {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
                 Restore(code, factory);
             }
         }
