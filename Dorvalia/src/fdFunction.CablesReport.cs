@@ -132,68 +132,70 @@ namespace Dorvalia
                                 {
                                     BlockContentControl BlockCables = (BlockContentControl)Blocchi["FD_Module.ls_Cables"].Clone(true);
                                     // A station without FPMCAVIMNC among its products keeps only
-                                    // the "MNC" part. The continue then skips the loop, amplifier
-                                    // and evacuation blocks for that station too.
+                                    // the "MNC" part; its loop, amplifier and evacuation blocks
+                                    // follow as for any other station.
                                     if (!Station.i_Products.Keys.Any(s => s == fdEnum.Codice_Prodotto.FPMCAVIMNC))
                                     {
                                         BlockCables.Blocks.Remove(BlockCables.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Cavi"));
                                         Blocco_Temp = Doc.Import(BlockCables, true);
                                         NewDoc.Blocks.Add(Blocco_Temp);
-                                        continue;
                                     }
-                                    BlockCables.Blocks.Remove(BlockCables.Blocks.First(b => (b as BlockContentControl).Properties.Title == "MNC"));
-
-                                    // The "Cavi" table sits inside a nested control that is also
-                                    // titled "Cavi", so the lookup runs at both levels and then takes
-                                    // the table inside.
-                                    TABLE = (Table)(BlockCables.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Cavi") as BlockContentControl).Blocks.First(b => (b as BlockContentControl).Properties.Title == "Cavi").GetChildElements(true, ElementType.Table).First();
-                                    // iRow is not reset here, so cable rows keep numbering on from
-                                    // whatever value the previous block left.
-                                    foreach (FD_Module Modulo in Station.ls_Modules)
+                                    else
                                     {
-                                        foreach (FD_Device DEV in Modulo.ls_Devices)
+                                        BlockCables.Blocks.Remove(BlockCables.Blocks.First(b => (b as BlockContentControl).Properties.Title == "MNC"));
+
+                                        // The "Cavi" table sits inside a nested control that is also
+                                        // titled "Cavi", so the lookup runs at both levels and then takes
+                                        // the table inside.
+                                        TABLE = (Table)(BlockCables.Blocks.First(b => (b as BlockContentControl).Properties.Title == "Cavi") as BlockContentControl).Blocks.First(b => (b as BlockContentControl).Properties.Title == "Cavi").GetChildElements(true, ElementType.Table).First();
+                                        // iRow is not reset here, so cable rows keep numbering on from
+                                        // whatever value the previous block left.
+                                        foreach (FD_Module Modulo in Station.ls_Modules)
                                         {
-                                            // Only cable devices get a row. The family comes from
-                                            // the device code, not from i_family.
-                                            if (new fdStatic.CodeInfo(DEV.i_code).family == fdEnum.Family_Prod.CABLE)
+                                            foreach (FD_Device DEV in Modulo.ls_Devices)
                                             {
-                                                // Row 1 is the placeholder row, so each data row is
-                                                // a copy of it. Row 0 is the header.
-                                                TableRow TABLE_Row = TABLE.Rows[1].Clone(true);
-                                                TABLE_Row.Cells[0].Content.Replace("@row", (iRow++).ToString());
-                                                TABLE_Row.Cells[1].Content.Replace("@FD_Module.i_code_string", Modulo.i_code_string ?? "");
-                                                TABLE_Row.Cells[1].Content.Replace("@FD_Module.i_position", string.Format(@"{0}", Modulo.i_position));
-                                                // Device positions are stored from zero and printed
-                                                // from one, so position 0 appears as 1.
-                                                TABLE_Row.Cells[1].Content.Replace("@FD_Device.i_position", string.Format(@"{0}", DEV.i_position + 1));
-                                                TABLE_Row.Cells[2].Content.Replace("@FD_Device.i_code_string", DEV.i_code_string ?? "");
-                                                // The table stores cross-sections in tenths. An
-                                                // entry of 15 prints as 1.5 with "N1"; codes missing
-                                                // from the table print blank.
-                                                TABLE_Row.Cells[3].Content.Replace("@fdStatic.DicInt_CableSection", (fdStatic.DicInt_CableSection.ContainsKey(DEV.i_code)) ? (fdStatic.DicInt_CableSection[DEV.i_code] / 10.0).ToString("N1") : "");
-                                                TABLE_Row.Cells[4].Content.Replace("@FD_Device.i_number_stby", string.Format(@"{0}", DEV.i_number_stby));
+                                                // Only cable devices get a row. The family comes from
+                                                // the device code, not from i_family.
+                                                if (new fdStatic.CodeInfo(DEV.i_code).family == fdEnum.Family_Prod.CABLE)
+                                                {
+                                                    // Row 1 is the placeholder row, so each data row is
+                                                    // a copy of it. Row 0 is the header.
+                                                    TableRow TABLE_Row = TABLE.Rows[1].Clone(true);
+                                                    TABLE_Row.Cells[0].Content.Replace("@row", (iRow++).ToString());
+                                                    TABLE_Row.Cells[1].Content.Replace("@FD_Module.i_code_string", Modulo.i_code_string ?? "");
+                                                    TABLE_Row.Cells[1].Content.Replace("@FD_Module.i_position", string.Format(@"{0}", Modulo.i_position));
+                                                    // Device positions are stored from zero and printed
+                                                    // from one, so position 0 appears as 1.
+                                                    TABLE_Row.Cells[1].Content.Replace("@FD_Device.i_position", string.Format(@"{0}", DEV.i_position + 1));
+                                                    TABLE_Row.Cells[2].Content.Replace("@FD_Device.i_code_string", DEV.i_code_string ?? "");
+                                                    // The table stores cross-sections in tenths. An
+                                                    // entry of 15 prints as 1.5 with "N1"; codes missing
+                                                    // from the table print blank.
+                                                    TABLE_Row.Cells[3].Content.Replace("@fdStatic.DicInt_CableSection", (fdStatic.DicInt_CableSection.ContainsKey(DEV.i_code)) ? (fdStatic.DicInt_CableSection[DEV.i_code] / 10.0).ToString("N1") : "");
+                                                    TABLE_Row.Cells[4].Content.Replace("@FD_Device.i_number_stby", string.Format(@"{0}", DEV.i_number_stby));
                                                 
-                                                // Only the status mark matching the device's state
-                                                // is kept. A device with any alert in its cluster
-                                                // shows "OK" removed and "Errore" kept.
-                                                if ((GET_AlertList(Cluster)).Any(AL => AL.device == DEV))
-                                                {
-                                                    TABLE_Row.Cells[5].Blocks.Remove(TABLE_Row.Cells[5].Blocks.First(b => (b as BlockContentControl).Properties.Title == "Errore"));
+                                                    // Only the status mark matching the device's state
+                                                    // is kept. A device with any alert in its cluster
+                                                    // keeps "Errore" and loses "OK".
+                                                    if ((GET_AlertList(Cluster)).Any(AL => AL.device == DEV))
+                                                    {
+                                                        TABLE_Row.Cells[5].Blocks.Remove(TABLE_Row.Cells[5].Blocks.First(b => (b as BlockContentControl).Properties.Title == "OK"));
+                                                    }
+                                                    else
+                                                    {
+                                                        TABLE_Row.Cells[5].Blocks.Remove(TABLE_Row.Cells[5].Blocks.First(b => (b as BlockContentControl).Properties.Title == "Errore"));
+                                                    }
+                                                    TABLE.Rows.Add(TABLE_Row);
                                                 }
-                                                else
-                                                {
-                                                    TABLE_Row.Cells[5].Blocks.Remove(TABLE_Row.Cells[5].Blocks.First(b => (b as BlockContentControl).Properties.Title == "OK"));
-                                                }
-                                                TABLE.Rows.Add(TABLE_Row);
                                             }
                                         }
+                                        // Removing the placeholder row last keeps it available as the
+                                        // source for every clone. With no cables the table is left
+                                        // with only its header.
+                                        TABLE.Rows.Remove(TABLE.Rows[1]);
+                                        Blocco_Temp = Doc.Import(BlockCables, true);
+                                        NewDoc.Blocks.Add(Blocco_Temp);
                                     }
-                                    // Removing the placeholder row last keeps it available as the
-                                    // source for every clone. With no cables the table is left
-                                    // with only its header.
-                                    TABLE.Rows.Remove(TABLE.Rows[1]);
-                                    Blocco_Temp = Doc.Import(BlockCables, true);
-                                    NewDoc.Blocks.Add(Blocco_Temp);
                                 }
 
                                 // Each cable on a loop module gets its own copy of the loop

@@ -121,7 +121,15 @@ namespace Dorvalia.Tests
             Assert.True(loop.GET_MinVoltage(0) > 0);
             Assert.Contains("Cable LOOP10, 1 mm², 100 m", cables);
             Assert.Contains("Lowest voltage in stand-by: " + loop.GET_MinVoltage(0).ToString("N2") + " V - in alarm: " + loop.GET_MinVoltage(2).ToString("N2") + " V", cables);
+            Assert.Contains("No station cables.", cables);
             Assert.DoesNotContain("@", cables);
+
+            // With the front-plate cable kit the station's cables are listed, the loop cable
+            // without an alert marked OK, and the loop block still follows.
+            station.ls_Devices.Add(new FD_Device(Codice_Prodotto.FPMCAVIMNC, 1, 0));
+            cables = WordText(fdFunction.CREATE_Cavi());
+            Assert.Contains("IFM2L slot " + loop.i_position + " L1\nLOOP10\n1.0\n100\nOK\n", cables);
+            Assert.Contains("Cable LOOP10, 1 mm², 100 m", cables);
         }
     }
 }
