@@ -121,6 +121,7 @@ namespace Dorvalia
         //SALVA LA SOLUZIONE A DB
         public static bool SAVE_Solution(FD_Solution solution, bool savenew)
         {
+            bool saved = false;
             try
             {
                 if (!savenew)
@@ -136,39 +137,39 @@ namespace Dorvalia
                 // rows with the source. Saving in place keeps the ids, so each INSERT_ call below
                 // becomes an update.
                 solution.i_id = savenew ? Guid.NewGuid() : solution.i_id;
-                INSERT_Solution(solution);
+                saved = INSERT_Solution(solution);
                 foreach (FD_Cluster cl in solution.ls_Clusters)
                 {
                     cl.i_id_Solution = solution.i_id;
                     cl.i_id = savenew ? Guid.NewGuid() : cl.i_id;
-                    INSERT_Cluster(cl);
+                    saved &= INSERT_Cluster(cl);
                     foreach (FD_Station st in cl.ls_Stations)
                     {
                         st.i_id_Cluster = cl.i_id;
                         st.i_id = savenew ? Guid.NewGuid() : st.i_id;
                         st.i_label = st.i_label;
-                        INSERT_Station(st);
+                        saved &= INSERT_Station(st);
                         foreach (FD_Device dv in st.ls_Devices)
                         {
                             // Parent ids are reassigned from the object just saved, so a new id
                             // given to the parent reaches its children before they are written.
                             dv.i_id_Parent = st.i_id;
                             dv.i_id = savenew ? Guid.NewGuid() : dv.i_id;
-                            INSERT_Device(dv);
+                            saved &= INSERT_Device(dv);
                         }
                         foreach (FD_Module md in st.ls_Modules)
                         {
                             md.i_id_Station = st.i_id;
                             md.i_id = savenew ? Guid.NewGuid() : md.i_id;
                             md.i_label = md.i_label;
-                            INSERT_Module(md);
+                            saved &= INSERT_Module(md);
 
                             foreach (FD_Device dv in md.ls_Devices)
                             {
                                 dv.i_id_Parent = md.i_id;
                                 dv.i_id = savenew ? Guid.NewGuid() : dv.i_id;
                                 dv.i_label = dv.i_label;
-                                INSERT_Device(dv);
+                                saved &= INSERT_Device(dv);
                                 // Accessories are devices whose Parent is another device. This
                                 // makes FD_Device a three-level tree: station or module, then
                                 // device, then accessory.
@@ -177,7 +178,7 @@ namespace Dorvalia
                                     da.i_id_Parent = dv.i_id;
                                     da.i_id = savenew ? Guid.NewGuid() : da.i_id;
                                     da.i_label = da.i_label;
-                                    INSERT_Device(da);
+                                    saved &= INSERT_Device(da);
                                 }
                             }
 
@@ -185,20 +186,22 @@ namespace Dorvalia
                             {
                                 io.i_id_Module = md.i_id;
                                 io.i_id = savenew ? Guid.NewGuid() : io.i_id;
-                                INSERT_IO(io);
+                                saved &= INSERT_IO(io);
                             }
                         }
                     }
                 }
-                fdFunction.CalculateJSONStart(true);
+                // Only a complete save marks the solution as saved.
+                if (saved) fdFunction.CalculateJSONStart(true);
             }
             catch (Exception ex)
             {
                 LogManager.GetCurrentClassLogger().Error(ex.Message);
+                saved = false;
             }
 
-            // As with loading, true is returned whatever happened inside the try.
-            return true;
+            // False when a row could not be written or the save failed.
+            return saved;
         }
 
         static ConnectionState Connect(SQLiteConnection sql_con)

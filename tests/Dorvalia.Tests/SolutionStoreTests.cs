@@ -74,6 +74,17 @@ namespace Dorvalia.Tests
             Assert.Equal(solution.i_id, RAM_Globale.Instance.Solution.i_id);
             AssertSameTree(solution, RAM_Globale.Instance.Solution);
             Assert.False(fdFunction.NeedToBeSaved());
+
+            // While another program holds the database the save fails and a change still needs saving.
+            RAM_Globale.Instance.Solution.i_label = "Changed";
+            using (System.Data.SQLite.SQLiteConnection other = new System.Data.SQLite.SQLiteConnection("Data Source=" + fdStatic.FSD_SolutionDB + ";Version=3;"))
+            using (System.Data.SQLite.SQLiteCommand hold = new System.Data.SQLite.SQLiteCommand("BEGIN EXCLUSIVE", other))
+            {
+                other.Open();
+                hold.ExecuteNonQuery();
+                Assert.False(fdDatabase.SAVE_Solution(RAM_Globale.Instance.Solution, false));
+            }
+            Assert.True(fdFunction.NeedToBeSaved());
         }
 
         [Fact]
