@@ -336,11 +336,11 @@ namespace Dorvalia
                        
                     tot += dev.GET_LoadSTD(um);
                 }
-                // Outputs are added for every position, even when a position filter is given,
-                // unlike GET_LoadALR where they are added only without a filter.
+                // Outputs are added only without a position filter, as in GET_LoadALR.
                 foreach (var io in this.ls_Ios)
                 {
-                    tot += io.i_load_std;
+                    if (position == -1)
+                        tot += io.i_load_std;
                 }
             }
             catch (Exception e)
@@ -632,8 +632,8 @@ namespace Dorvalia
                 foreach (FD_Device dev in this.ls_Devices)
                 {
                     // A device whose own code does not match is still added once for every
-                    // accessory with that code, so it can appear more than once, and accessory
-                    // matches ignore the position filter.
+                    // accessory with that code, so it can appear more than once; accessory
+                    // matches keep to the position filter too.
                     if ((position == -1 && dev.i_code == code) || position == dev.i_position && dev.i_code == code)
                     {
                         ls.Add(dev);
@@ -642,7 +642,7 @@ namespace Dorvalia
                     {
                         foreach (FD_Device acc in dev.ls_accessories)
                         {
-                            if (acc.i_code == code)
+                            if (acc.i_code == code && (position == -1 || position == dev.i_position))
                             {
                                 ls.Add(dev);
                             }
@@ -938,12 +938,11 @@ namespace Dorvalia
                 }
                 catch (Exception ex) { logger.Error(ex.Message); _load_alr = null; }
 
-                if (_load_alr == null || _load_alr.Length == 0 || i_load_index >= _load_alr.Length)
+                if (_load_alr == null || _load_alr.Length == 0 || (i_load_index >= _load_alr.Length && i_code != Codice_Prodotto.SW_CUSTOM_SPEAKER))
                 {
                     return 0;
                 }
-                // The custom speaker always uses the first value, but the length check above still
-                // tests i_load_index against a one-element array, so any index above 0 returns 0.
+                // The custom speaker always uses the first value, whatever its i_load_index.
                 if (i_code == Codice_Prodotto.SW_CUSTOM_SPEAKER)
                 {
                     return _load_alr[0];
@@ -985,10 +984,10 @@ namespace Dorvalia
                 i_number_stby = n;
                 i_position = p;
                 i_opt1 = load;
-                // The given load is cached as both alarm and RMS value, so the product table is
-                // not read for them; the RMS getter then adds the two, giving twice the load.
+                // The given load is cached as the alarm value, with no RMS value on top, so the
+                // product table is not read for them; the RMS getter then gives the load once.
                 _load_alr = new double[] { load };
-                _rms_alr= new double[] { load };
+                _rms_alr= new double[] { 0 };
                 ls_accessories = new List<FD_Device>();
                 i_number_alarm = a;
         }

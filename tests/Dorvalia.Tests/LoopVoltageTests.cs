@@ -63,5 +63,25 @@ namespace Dorvalia.Tests
             Assert.Equal(26.301377, minimum[3], 1e-6);
             Assert.Equal(new[] { false, false, true }, alert);
         }
+
+        /// <summary>
+        /// Loads typed in count as typed: a module's manual load once in the loop's alarm current,
+        /// a custom speaker's watts whatever tap its list last showed (cfAccessory.FormToStruct).
+        /// </summary>
+        [Fact]
+        public void Typed_in_loads_count_once_and_whatever_the_tap()
+        {
+            FD_Module module = new FD_Module(fdEnum.Codice_Prodotto.IFM2L, 2, "");
+            FD_Device input = new FD_Device(fdEnum.Codice_Prodotto.EM340, 1, 1, 1);
+            input.ls_accessories.Add(new FD_Device(fdEnum.Codice_Prodotto.SW_LOAD, 1, 0, 50.0, 1));
+            module.ls_Devices.Add(input);
+            Assert.Equal(input.GET_LoadALR(), module.GET_RmsALR(1, 1, false), 6);
+
+            FD_Device speaker = new FD_Device(fdEnum.Codice_Prodotto.SW_CUSTOM_SPEAKER, 1, 0);
+            speaker.SET_DataEmpty();
+            speaker.i_opt1 = 125;
+            speaker.i_load_index = 2;
+            Assert.Equal(125, speaker.i_load_alr);
+        }
     }
 }
