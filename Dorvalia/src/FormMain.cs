@@ -216,8 +216,9 @@ namespace Dorvalia
                                  try
                                  {
                                      // After loading, the first cluster and its first station are
-                                     // selected. Station, module and device are cleared first because
-                                     // those picked before belonged to the previous solution.
+                                     // selected. Cluster, station, module and device are cleared first
+                                     // because those picked before belonged to the previous solution.
+                                     RAM_Globale.Instance.currentCluster = null;
                                      RAM_Globale.Instance.currentStation = null;
                                      if (RAM_Globale.Instance.Solution.ls_Clusters.Count > 0)
                                      {

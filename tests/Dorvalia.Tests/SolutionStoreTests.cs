@@ -85,6 +85,30 @@ namespace Dorvalia.Tests
                 Assert.False(fdDatabase.SAVE_Solution(RAM_Globale.Instance.Solution, false));
             }
             Assert.True(fdFunction.NeedToBeSaved());
+
+            // Opened from the solution menu, a solution without clusters leaves none selected.
+            FD_Solution empty = new FD_Solution { i_label = "Empty", i_owner = "", i_address = "" };
+            Assert.True(fdDatabase.SAVE_Solution(empty, true));
+            using (FormMain form = new FormMain())
+            {
+                using (Answer<Form>(f => f.DialogResult = DialogResult.Cancel))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                }
+                Assert.NotNull(RAM_Globale.Instance.currentCluster);
+                using (Answer<FormDialogSolution>(f => { f.action = "_open"; f.DialogResult = DialogResult.OK; }))
+                using (Answer<FormSolution>(f =>
+                {
+                    Find<ListView>(f, "lvSolutions").Items.Cast<ListViewItem>().Single(x => ((FD_Solution)x.Tag).i_id == empty.i_id).Selected = true;
+                    Find<Button>(f, "btnOpen").PerformClick();
+                }))
+                {
+                    Find<Button>(form, "btnSolution").PerformClick();
+                }
+                Assert.Equal(empty.i_id, RAM_Globale.Instance.Solution.i_id);
+                Assert.Null(RAM_Globale.Instance.currentCluster);
+            }
         }
 
         [Fact]
