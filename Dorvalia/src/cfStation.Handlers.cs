@@ -94,6 +94,7 @@ namespace Dorvalia
             {
                 Button _mybtn = (Button)sender;
                 int _position = _mybtn.TabIndex;
+                RAM_Globale.Instance.currentStation = Station;
                 FD_Module _plate = RAM_Globale.Instance.currentStation.ls_Modules.Find(x => x.i_position == _position && (x.i_type == fdEnum.Type_Prod.FPM || x.i_type == fdEnum.Type_Prod.FPAM));
                 string _tag = _mybtn.Tag.ToString();
 
