@@ -772,6 +772,7 @@ namespace Dorvalia
                 }
                 catch (Exception ex)
                 {
+                    logger.Error(ex.Message);
                 }
                 canUpdate = true;
             }
